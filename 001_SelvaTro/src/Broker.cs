@@ -403,8 +403,8 @@ namespace SelvaTro
                             err = SpecConnectDevTypeCtr40(setToRS232Remote ? (byte)1 : (byte)0);
                             isConnected = (0 == err);
                             break;
-                        case DeviceInfo.DeviceType.DevTypeTcLin:
-                        case DeviceInfo.DeviceType.DevTypeTcLinAdv:
+                        case DeviceInfo.DeviceType.DevTypeTcLinC:
+                        case DeviceInfo.DeviceType.DevTypeTcLinCTR2:
                             // err is not updated on this path, so a refused TcLin device reports
                             // whatever err held before, usually 0 from DeviceInfo init, and is
                             // then mapped to -1.

@@ -86,6 +86,26 @@ namespace SelvaTro
             POWER
         };
 
+        /// <summary>
+        /// Values of FnBlock.BaseFunction that carry user data: 3 user time data, 4 user AAP data.
+        /// </summary>
+        public static class BaseFunction
+        {
+            public const uint Interpolated = 3;
+            public const uint InterpolatedAAP = 4;
+        }
+
+        /// <summary>
+        /// Result of a flash action as TC4GetFnSeqActionResult reports it; negative values are faults.
+        /// </summary>
+        public enum T_FnSeqActionResult
+        {
+            FNSEQ_ACTION_DONE = 0,
+            FNSEQ_ACTION_BUSY = 1,
+            FNSEQ_ACTION_NO_SEQUENCE = -6,
+            FNSEQ_ACTION_TIMEOUT = -100
+        };
+
         #endregion
 
         #region ======== FuncGenCTR4 Methods =============

@@ -43,7 +43,7 @@ namespace SelvaTro
             strBld.Append(m_fnBlock.ToString( NewLineAfterEachProperty) );
             // Only the Interpolated and InterpolatedAAP base functions carry user points. For any
             // other base function, the output is the block text alone.
-            if   (m_fnBlock.BaseFunction == SelvaTro.FunctionGenCTR4.BaseFunction.Interpolated)
+            if   (m_fnBlock.BaseFunction == SelvaTro.FuncGenCTR4.BaseFunction.Interpolated)
             {
                 strBld.Append("User time data: ");
                 // In the single-line form the header runs straight into the first entry, for
@@ -51,7 +51,7 @@ namespace SelvaTro
                 if(NewLineAfterEachProperty) strBld.Append("\n");
                 strBld.Append(fnBlockUserTimeData.ToString(NewLineAfterEachProperty) );
             }
-            else if(m_fnBlock.BaseFunction == SelvaTro.FunctionGenCTR4.BaseFunction.InterpolatedAAP)
+            else if(m_fnBlock.BaseFunction == SelvaTro.FuncGenCTR4.BaseFunction.InterpolatedAAP)
             {
                 strBld.Append("User AAP data: ");
                 if(NewLineAfterEachProperty) strBld.Append("\n");

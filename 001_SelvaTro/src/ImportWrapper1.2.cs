@@ -106,8 +106,8 @@ namespace SelvaTro
                     case DeviceInfo.DeviceType.DevTypeCtr42:
                         status = S_TC4StateActSystemLowLevel(ref state);
                         break;
-                    case DeviceInfo.DeviceType.DevTypeCtr38:
-                    case DeviceInfo.DeviceType.DevTypeCtr39:
+                    case DeviceInfo.DeviceType.DevTypeTcLinC:
+                    case DeviceInfo.DeviceType.DevTypeTcLinCTR2:
                         // The later checks override the earlier ones. An error or CAN error (12,
                         // also written 0x0C) takes precedence over a warning (10), and 4 is kept
                         // only when no flag word is non-zero.
@@ -566,7 +566,7 @@ namespace SelvaTro
                 Marshal.StructureToPtr(channels, structPointer, true);
                 // The caller passes the channels by value, so the read-back after a successful
                 // call is visible only inside this method.
-                status = this.TC4SetOffLineScopeChannelsIntPtr(structPointer);
+                status = TC4SetOffLineScopeChannelsIntPtr(structPointer);
                 if (status == 0)
                 {
                     channels = (OfflineScopeChannels)Marshal.PtrToStructure(structPointer, typeof(OfflineScopeChannels));
@@ -595,7 +595,7 @@ namespace SelvaTro
                 // The buffer is pre-filled with the caller's channels before the read, so any
                 // field the native call leaves untouched keeps its input value.
                 Marshal.StructureToPtr(channels, structPointer, true);
-                status = this.TC4GetOffLineScopeChannelsIntPtr(structPointer);
+                status = TC4GetOffLineScopeChannelsIntPtr(structPointer);
                 if (status == 0)
                 {
                     channels = (OfflineScopeChannels)Marshal.PtrToStructure(structPointer, typeof(OfflineScopeChannels));
@@ -642,7 +642,7 @@ namespace SelvaTro
                 // The voltage and current arrays go to the native call as they are. 'maxArraySize'
                 // tells it how many elements it may write, so both arrays should hold at least
                 // that many.
-                status = this.TC4CreateSASCalculatedCurveIUIntPtr(structPointer1, structPointer2, structPointer3, structPointer4, structPointer5, maxArraySize, voltageArray, currentArray, ref error);
+                status = TC4CreateSASCalculatedCurveIUIntPtr(structPointer1, structPointer2, structPointer3, structPointer4, structPointer5, maxArraySize, voltageArray, currentArray, ref error);
                 if (status == 0)
                 {
                     cellTechnologyParams = (SASTechnologyParamsEN50530)Marshal.PtrToStructure(structPointer1, typeof(SASTechnologyParamsEN50530));
@@ -685,7 +685,7 @@ namespace SelvaTro
                 Marshal.StructureToPtr(cellTechnologyParams, structPointer1, true);
                 Marshal.StructureToPtr(headerExtension, structPointer2, true);
 
-                status = this.S_TC4CreateSASIrradianceAndTemperatureLookupIntPtr(structPointer1, headerExtensionVersion, structPointer2, ref lookupError);
+                status = S_TC4CreateSASIrradianceAndTemperatureLookupIntPtr(structPointer1, headerExtensionVersion, structPointer2, ref lookupError);
                 if (status == 0)
                 {
                     // 'error' is written only when the native call succeeds. Otherwise the
@@ -719,7 +719,7 @@ namespace SelvaTro
                 // native side starts from the caller's values for this technology type.
                 Marshal.StructureToPtr(cellTechnologyParams, structPointer, true);
 
-                status = this.S_TC4GetSASStandardCellTechnologyParamsEN50530IntPtr(cellTechnologyType, structPointer);
+                status = S_TC4GetSASStandardCellTechnologyParamsEN50530IntPtr(cellTechnologyType, structPointer);
                 if (status == 0)
                 {
                     cellTechnologyParams = (SASTechnologyParamsEN50530)Marshal.PtrToStructure(structPointer, typeof(SASTechnologyParamsEN50530));
@@ -743,105 +743,105 @@ namespace SelvaTro
         /// </summary>
         public override int DllAbortDeviceSearch()
         {
-            int status = this.S_DllAbortDeviceSearch();
+            int status = S_DllAbortDeviceSearch();
 
             return status;
         }
 
         public override int DllGetDeviceSearchProgress(ref int comPort)
         {
-            int status = this.S_DllGetDeviceSearchProgress(ref comPort);
+            int status = S_DllGetDeviceSearchProgress(ref comPort);
 
             return status;
         }
 
         public override int DllGetStatus(ref int p_state, ref int errorNumber)
         {
-            int status = this.S_DllGetStatus(ref p_state, ref errorNumber);
+            int status = S_DllGetStatus(ref p_state, ref errorNumber);
 
             return status;
         }
 
         public override int DllGetDeviceType(ref uint devType)
         {
-            int status = this.S_DllGetDeviceType(ref devType);
+            int status = S_DllGetDeviceType(ref devType);
 
             return status;
         }
 
         public override int DllGetCommBaudrate(ref int actBaudRate)
         {
-            int status = this.S_DllGetCommBaudrate(ref actBaudRate);
+            int status = S_DllGetCommBaudrate(ref actBaudRate);
 
             return status;
         }
 
         public override int DllSetDefaultCommTimeouts()
         {
-            int status = this.S_DllSetDefaultCommTimeouts();
+            int status = S_DllSetDefaultCommTimeouts();
 
             return status;
         }
 
         public override int DllSetCommTimeouts(uint readTimeoutMultiplier, uint writeTimeoutMultiplier)
         {
-            int status = this.S_DllSetCommTimeouts(readTimeoutMultiplier, writeTimeoutMultiplier);
+            int status = S_DllSetCommTimeouts(readTimeoutMultiplier, writeTimeoutMultiplier);
 
             return status;
         }
 
         public override int DllGetCommTimeouts(ref uint readTimeoutMultiplier, ref uint writeTimeoutMultiplier)
         {
-            int status = this.S_DllGetCommTimeouts(ref readTimeoutMultiplier, ref writeTimeoutMultiplier);
+            int status = S_DllGetCommTimeouts(ref readTimeoutMultiplier, ref writeTimeoutMultiplier);
 
             return status;
         }
 
         public override int DllGetTalkQueueCount(ref uint talkQueueCount, ref uint talkQueueSendBytesCount, ref uint talkQueueReceiveBytesCount)
         {
-            int status = this.S_DllGetTalkQueueCount(ref talkQueueCount, ref talkQueueSendBytesCount, ref talkQueueReceiveBytesCount);
+            int status = S_DllGetTalkQueueCount(ref talkQueueCount, ref talkQueueSendBytesCount, ref talkQueueReceiveBytesCount);
 
             return status;
         }
 
         public override int DllSetComPortFastDetection(uint fastDetection)
         {
-            int status = this.S_DllSetComPortFastDetection(fastDetection);
+            int status = S_DllSetComPortFastDetection(fastDetection);
 
             return status;
         }
 
         public override int TC4GetPeripherieVersion(ref uint versionPDSP, ref uint versionMDSP, ref uint versionBootloader)
         {
-            int status = this.S_TC4GetPeripherieVersion(ref versionPDSP, ref versionMDSP, ref versionBootloader);
+            int status = S_TC4GetPeripherieVersion(ref versionPDSP, ref versionMDSP, ref versionBootloader);
 
             return status;
         }
 
         public override int TC4GetDeviceVersion(ref uint main, ref uint sub, ref uint revision)
         {
-            int status = this.S_TC4GetDeviceVersion(ref main, ref sub, ref revision);
+            int status = S_TC4GetDeviceVersion(ref main, ref sub, ref revision);
 
             return status;
         }
 
         public override int TC4SetControlIn(uint control)
         {
-            int status = this.S_TC4SetControlIn(control);
+            int status = S_TC4SetControlIn(control);
 
             return status;
         }
 
         public override int TC4GetControlIn(ref uint control)
         {
-            int status = this.S_TC4GetControlIn(ref control);
+            int status = S_TC4GetControlIn(ref control);
 
             return status;
         }
 
         public override int TC4ClearError()
         {
-            int status = this.S_TC4ClearError();
+            int status = S_TC4ClearError();
 
             return status;
         }
@@ -852,14 +852,14 @@ namespace SelvaTro
         /// </summary>
         public override int TC4ReadErrorTreeIntPtr(IntPtr errorTree)
         {
-            int status = this.S_TC4ReadErrorTreeIntPtr(errorTree);
+            int status = S_TC4ReadErrorTreeIntPtr(errorTree);
 
             return status;
         }
 
         public override int TC4ReadErrorTreeIntPtr32(IntPtr errorTree32)
         {
-            int status = this.S_TC4ReadErrorTreeIntPtr32(errorTree32);
+            int status = S_TC4ReadErrorTreeIntPtr32(errorTree32);
 
             return status;
         }

@@ -69,7 +69,7 @@ namespace SelvaTro
     /// those variables before the call, so a failed call never leaves a value that looks valid.
     /// Parameters declared as bool use the default 4-byte Win32 BOOL marshalling.
     /// </summary>
-    public abstract class ImportWrapper1 : WrapperBase
+    public abstract partial class ImportWrapper1 : WrapperBase
     {
 
         #region Driver API Documentation

@@ -5,7 +5,7 @@ using System.Security;
 
 namespace SelvaTro
 {
-    public abstract class ImportWrapper2 : WrapperBase
+    public abstract partial class ImportWrapper2 : WrapperBase
     {
         /// <summary>
         /// Marshals the text as a null-terminated ANSI copy in unmanaged memory for the native
@@ -123,7 +123,7 @@ namespace SelvaTro
                 {
                     tc4Status = (uint)S_TC4StateActSystemLowLevel(ref state);
                 }
-                else if (this.m_broker.GetDeviceInfo().GetDeviceType() == SelvaTro.DeviceInfo.DeviceType.DevTypeCtrSol4 || this.m_broker.GetDeviceInfo().GetDeviceType() == SelvaTro.DeviceInfo.DeviceType.DevTypePV4)
+                else if (this.m_broker.GetDeviceInfo().GetDeviceType() == SelvaTro.DeviceInfo.DeviceType.DevTypeTcLinC || this.m_broker.GetDeviceInfo().GetDeviceType() == SelvaTro.DeviceInfo.DeviceType.DevTypeTcLinCTR2)
                 {
                     // The base state is 4. A warning raises it to 0xA. The CAN check runs last, so
                     // a CAN error overrides a warning with 0xC.
@@ -146,7 +146,7 @@ namespace SelvaTro
 
                     if (ErrorFlags > 0)
                     {
-                        ErrorFlags = 0xC;
+                        state = 0xC;
                     }
 
                     //
@@ -186,7 +186,7 @@ namespace SelvaTro
             int result = -1;
             SerialNumber = 0;
 
-            result = this.S_TC4GetSerialNrLowLevel(ref SerialNumber);
+            result = S_TC4GetSerialNrLowLevel(ref SerialNumber);
 
             if (result == 0)
             {
@@ -509,7 +509,7 @@ namespace SelvaTro
                 //Allocate memory for fnseq pointer
                 unmanagedFnSeqPointer = Marshal.AllocHGlobal(Marshal.SizeOf(fnseq));
 
-                result = this.S_TC4GetFnSeqSettingsIntPtr(unmanagedFnSeqPointer);
+                result = S_TC4GetFnSeqSettingsIntPtr(unmanagedFnSeqPointer);
 
                 if (result == 0)
                 {
@@ -714,7 +714,7 @@ namespace SelvaTro
 
                 Marshal.StructureToPtr(channels, unmanagedOfflineScopeChannelsPointer, true);
 
-                result = this.TC4SetOffLineScopeChannelsIntPtr(unmanagedOfflineScopeChannelsPointer);
+                result = TC4SetOffLineScopeChannelsIntPtr(unmanagedOfflineScopeChannelsPointer);
 
                 if (result == 0)
                 {
@@ -753,7 +753,7 @@ namespace SelvaTro
 
                 Marshal.StructureToPtr(channels, unmanagedOfflineScopeChannelsPointer, true);
 
-                result = this.TC4GetOffLineScopeChannelsIntPtr(unmanagedOfflineScopeChannelsPointer);
+                result = TC4GetOffLineScopeChannelsIntPtr(unmanagedOfflineScopeChannelsPointer);
 
                 if (result == 0)
                 {
@@ -857,7 +857,7 @@ namespace SelvaTro
                 Marshal.StructureToPtr(cellTechnologyParams, unmanagedCellTechnologyParamsPointer, true);
                 Marshal.StructureToPtr(headerExtension, unsafeHeaderExtensionPointer, true);
 
-                result = this.S_TC4CreateSASIrradianceAndTemperatureLookupIntPtr(unmanagedCellTechnologyParamsPointer, headerExtensionVersion, unsafeHeaderExtensionPointer, ref lookupError);
+                result = S_TC4CreateSASIrradianceAndTemperatureLookupIntPtr(unmanagedCellTechnologyParamsPointer, headerExtensionVersion, unsafeHeaderExtensionPointer, ref lookupError);
 
                 if (result == 0)
                 {
@@ -897,7 +897,7 @@ namespace SelvaTro
 
                 Marshal.StructureToPtr(cellTechnologyParams, unmanagedCellTechnologyParamsPointer, true);
 
-                result = this.S_TC4GetSASStandardCellTechnologyParamsEN50530IntPtr(cellTechnologyType, unmanagedCellTechnologyParamsPointer);
+                result = S_TC4GetSASStandardCellTechnologyParamsEN50530IntPtr(cellTechnologyType, unmanagedCellTechnologyParamsPointer);
 
                 if (result == 0)
                 {
@@ -923,7 +923,7 @@ namespace SelvaTro
         {
             // Thin pass-throughs from here on. Each returns the native result code without
             // translating it, and writes its outputs only through the ref parameters.
-            int err = this.S_DllAbortDeviceSearch();
+            int err = S_DllAbortDeviceSearch();
             return err;
         }
 

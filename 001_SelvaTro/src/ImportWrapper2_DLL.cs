@@ -5,28 +5,6 @@ namespace SelvaTro
 
     public abstract partial class ImportWrapper2 : WrapperBase
     {
-        /** Mem Blocks **/
-        [DllImport("sydebex_2.dll", EntryPoint = "MonC28x32GetMemBlockUInt32AtIndex", CallingConvention = CallingConvention.Cdecl)]
-        [MethodImplAttribute(MethodImplOptions.ForwardRef)]
-        protected static extern int S_GetMemBlockUInt32AtIndex(ref uint data, ushort index);
-
-        /// <summary>
-        /// Each S_ import binds to a Cdecl export of sydebex_2.dll; the native side fills data through
-        /// the ref argument and returns a status code.
-        /// </summary>
-        [DllImport("sydebex_2.dll", EntryPoint = "MonC28x32GetMemBlockInt32AtIndex", CallingConvention = CallingConvention.Cdecl)]
-        [MethodImplAttribute(MethodImplOptions.ForwardRef)]
-        protected static extern int S_GetMemBlockInt32AtIndex(ref int data, ushort index);
-
-        [DllImport("sydebex_2.dll", EntryPoint = "MonC28x32GetMemBlockUInt16AtIndex", CallingConvention = CallingConvention.Cdecl)]
-        [MethodImplAttribute(MethodImplOptions.ForwardRef)]
-        protected static extern int S_GetMemBlockUInt16AtIndex( ref ushort data, ushort index);
-
-        [DllImport("sydebex_2.dll", EntryPoint = "MonC28x32GetMemBlockInt16AtIndex", CallingConvention = CallingConvention.Cdecl)]
-        [MethodImplAttribute(MethodImplOptions.ForwardRef)]
-        protected static extern int S_GetMemBlockInt16AtIndex(ref short pdata, ushort index);
-
-
         #region Basic Set/Get functions
         /// <summary>
         /// These overrides pass the status through unchanged; callers should read data only when

@@ -141,8 +141,8 @@ namespace SelvaTro
 
                 switch (devType)
                 {
-                    case DeviceInfo.DeviceType.DevTypeCtr9950:
-                    case DeviceInfo.DeviceType.DevTypeCtrBch:
+                    case DeviceInfo.DeviceType.DevTypeTcLinC:
+                    case DeviceInfo.DeviceType.DevTypeTcLinCTR2:
                         // The order of checks matters. The base state is 4, any warning raises it
                         // to 10, and any error or CAN error raises it to 12. Because error/CAN are
                         // checked after warnings, they win: warnSum=1 and errorSum=1 gives 12.

@@ -215,10 +215,8 @@ namespace SelvaTro
                     case DeviceInfo.DeviceType.DevTypeCtr42:
                         wrapperStatus = S_TC4StateActSystemLowLevel(ref state);
                         break;
-                    case DeviceInfo.DeviceType.DevTypeCtr45:
-                    case DeviceInfo.DeviceType.DevTypeCtr45__Plus:
-                    case DeviceInfo.DeviceType.DevTypeCtrGeh:
-                    case DeviceInfo.DeviceType.DevTypeCtr41:
+                    case DeviceInfo.DeviceType.DevTypeTcLinC:
+                    case DeviceInfo.DeviceType.DevTypeTcLinCTR2:
 
                         // These device types do not report one combined state word. The state is
                         // rebuilt from zero out of the three TCLINC flag reads, so any bits the

@@ -53,6 +53,9 @@ namespace SelvaTro
 
     public class Wrapper4 : ImportWrapper4
     {
+        // Over-current delay tick of the drive [s]
+        private const double TICKTIME_Q1 = 0.00005;
+
         /// <summary>
         /// The broker is stored for use by the base class. The private parameterless constructor
         /// prevents creating the wrapper without one.
@@ -149,15 +152,14 @@ namespace SelvaTro
 
         public override int TC4SetPowerON()
         {
-            // Power on and power off both go through the control-input word. The two flags in each
-            // value reset or set the error state together with the drive state.
-            int result = TC4SetControlIn((uint)ControlIn.ResetErrorON__DriveON);
+            // Power on and power off both go through the control-input word; bit 0 is the drive.
+            int result = TC4SetControlIn((uint)1);
             return result;
         }
 
         public override int TC4SetPowerOFF()
         {
-            int result = TC4SetControlIn((uint) ControlIn.ResetErrorOFF__DriveOFF);
+            int result = TC4SetControlIn((uint)0);
             return result;
         }
 

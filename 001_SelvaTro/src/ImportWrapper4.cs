@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using SelvaTro;
-using SelvaTro.EN50530Params;
 
 
 namespace SelvaTro

@@ -5,6 +5,23 @@ namespace SelvaTro
 {
     public abstract partial class ImportWrapper5 : WrapperBase
     {
+        // Return value of a call that has not got a result yet
+        private const int NotInitializedNumber = -1;
+
+        private enum ErrorNumber
+        {
+            ErNoError = 0,
+            ErToCmdTransStateError = -101
+        }
+
+        private enum DeviceState : uint
+        {
+            DevStateReady = 4,
+            DevStateWarn = 10,
+            DevStateError = 12,
+            DevStateCommanderr = 12
+        }
+
         public static unsafe int SetWrapperString(string wrapperString)
         {
             sbyte* wrapperAnsiString;
@@ -125,7 +142,7 @@ namespace SelvaTro
                 else
                 {
                     // old way with firmware < 2.5
-                    if (m_broker.GetDeviceInfo().GetDeviceType() == DeviceInfo.DeviceType.DevTypeCtr150 || m_broker.GetDeviceInfo().GetDeviceType() == DeviceInfo.DeviceType.DevTypeCtr180 || m_broker.GetDeviceInfo().GetDeviceType() == DeviceInfo.DeviceType.DevTypeCtr181)
+                    if (m_broker.GetDeviceInfo().GetDeviceType() == DeviceInfo.DeviceType.DevTypeTcLinC || m_broker.GetDeviceInfo().GetDeviceType() == DeviceInfo.DeviceType.DevTypeTcLinCTR2)
                     {
                         // The state starts at ready and each later check overwrites it, so the
                         // last non-zero counter wins: CAN errors beat flash errors, and flash

@@ -14,7 +14,7 @@ namespace SelvaTro
     /// parameter order changes what is pushed on the stack, and no compile-time check will catch
     /// it.
     /// </summary>
-    public abstract class ImportWrapper5 : WrapperBase
+    public abstract partial class ImportWrapper5 : WrapperBase
     {
         #region comport functions
 

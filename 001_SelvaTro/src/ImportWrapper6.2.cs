@@ -158,8 +158,8 @@ namespace SelvaTro
                             break;
                         }
 
-                    case DeviceInfo.DeviceType.DevTypeCtr20:
-                    case DeviceInfo.DeviceType.DevTypeCtr22:
+                    case DeviceInfo.DeviceType.DevTypeTcLinC:
+                    case DeviceInfo.DeviceType.DevTypeTcLinCTR2:
                         {
                             // The base state is 4. Each later check may overwrite it, so the order
                             // matters: error or CAN flags (12) win over warnings (10). For

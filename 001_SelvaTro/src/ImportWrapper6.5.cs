@@ -7,24 +7,6 @@ namespace SelvaTro
 {
     public abstract partial class ImportWrapper6 : WrapperBase
     {
-        #region P/Invoke calls
-        [DllImport("sydebex_6.dll", EntryPoint = "MonC28x32GetMemBlockUInt32AtIndex", CallingConvention = CallingConvention.Cdecl)]
-        [MethodImpl(MethodImplOptions.ForwardRef)]
-        protected static extern int S_GetMemBlockUInt32AtIndex(ref uint data, ushort index);
-
-        [DllImport("sydebex_6.dll", EntryPoint = "MonC28x32GetMemBlockInt32AtIndex", CallingConvention = CallingConvention.Cdecl)]
-        [MethodImpl(MethodImplOptions.ForwardRef)]
-        protected static extern int S_GetMemBlockInt32AtIndex(ref int data, ushort index);
-
-        [DllImport("sydebex_6.dll", EntryPoint = "MonC28x32GetMemBlockUInt16AtIndex", CallingConvention = CallingConvention.Cdecl)]
-        [MethodImpl(MethodImplOptions.ForwardRef)]
-        protected static extern int S_GetMemBlockUInt16AtIndex(ref ushort data, ushort index);
-
-        [DllImport("sydebex_6.dll", EntryPoint = "MonC28x32GetMemBlockInt16AtIndex", CallingConvention = CallingConvention.Cdecl)]
-        [MethodImpl(MethodImplOptions.ForwardRef)]
-        protected static extern int S_GetMemBlockInt16AtIndex(ref short pdata, ushort index);
-        #endregion P/Invoke calls
-
         /// <summary>
         /// These overrides pass the native return code through unchanged; data is only meaningful
         /// when the call succeeds.

@@ -6,6 +6,12 @@ namespace SelvaTro
 {
 public abstract partial class ImportWrapper7 : WrapperBase {
 
+    private enum TCLINCState : uint {
+        TCLINC_STATE_SYSTEMRUN = 4,
+        TCLINC_STATE_WARN = 10,
+        TCLINC_STATE_ERR = 12
+    }
+
     /// <summary>
     /// Converts the managed string to a null-terminated ANSI copy in unmanaged memory for the
     /// native call. The buffer is freed in the finally block, even if the call throws.
@@ -19,7 +25,7 @@ public abstract partial class ImportWrapper7 : WrapperBase {
         try {
             ptmp = Marshal.StringToHGlobalAnsi(wrapperString);
             pbtmp = (sbyte*)ptmp.ToPointer();
-            ret = WrapperBase.S_SetWrapperStringLowLevel(pbtmp);
+            ret = S_SetWrapperStringLowLevel(pbtmp);
             // Reads the buffer back after the native call. The parameter is passed by value, so
             // the caller does not see this value.
             wrapperString = new String(pbtmp);
@@ -109,9 +115,8 @@ public abstract partial class ImportWrapper7 : WrapperBase {
                     ret = S_TC4StateActSystemLowLevel(ref state);
                     break;
 
-                case DeviceInfo.DeviceType.DevTypeCLINC80B1:
-                case DeviceInfo.DeviceType.DevTypeCLINC400B1:
-                case DeviceInfo.DeviceType.DevTypeCLINC800B1:
+                case DeviceInfo.DeviceType.DevTypeTcLinC:
+                case DeviceInfo.DeviceType.DevTypeTcLinCTR2:
                     // The state starts at running. Warning flags lower it to warn, and CAN error
                     // flags lower it to error. Because the CAN check comes last, error wins over
                     // warn.
@@ -125,7 +130,7 @@ public abstract partial class ImportWrapper7 : WrapperBase {
                     ret1 = TCLINCGetErrorFlags(ref flags);
                     if (flags > 0)
                     {
-                        flags = (ushort)TCLINCError.TCLINC_ERROR_SYSTEM_ERROR;
+                        state = (uint)TCLINCState.TCLINC_STATE_ERR;
                     }
                     /*<formula>
                         # Ecan=0: No CAN Errors

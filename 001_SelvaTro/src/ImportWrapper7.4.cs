@@ -1,7 +1,4 @@
 using System.Collections.Concurrent;
-using SelvaTro.TCD.Common;
-using SelvaTro.TCD.Common.Interfaces;
-using SelvaTro.TCD.Common.Interfaces.IExceptionHandling;
 
 namespace SelvaTro
 {

@@ -12,7 +12,7 @@ namespace SelvaTro
     /// exception being thrown. Each call returns an int status from the library. The declarations
     /// themselves never check it, so callers must test it before they trust any ref output.
     /// </summary>
-    public abstract class ImportWrapper7 : WrapperBase
+    public abstract partial class ImportWrapper7 : WrapperBase
     {
 
         /// <summary>

@@ -94,7 +94,7 @@ namespace SelvaTro
 
         public override int TC4SetPowerON()
         {
-            int ret = TC4SetControlIn((UInt32)DEFINE.IN_FLAG_POWERON);
+            int ret = TC4SetControlIn((UInt32)1);
 
             return ret;
         }
@@ -104,7 +104,7 @@ namespace SelvaTro
 
             // Power off clears the control-in flags entirely rather than removing just the
             // power-on bit.
-            int ret = TC4SetControlIn((UInt32)DEFINE.NONE);
+            int ret = TC4SetControlIn((UInt32)0);
 
             return ret;
         }

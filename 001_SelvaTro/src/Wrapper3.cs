@@ -162,10 +162,9 @@ namespace SelvaTro
             int err;
 
             // Inverse of the Q1 read: milliseconds to 50 µs counts, rounded to nearest by adding
-            // 0.5 before truncating, e.g. 10.0 ms / 5e-05 * 1000 + 0.5 = 200000.5, then /1000
-            // gives 200 counts.
-            UInt32 limitDelayInDigits =(UInt32) (((Double)(limitDelay) / 5e-05)*1000.0 + 0.5);
-            UInt32 warnDelayInDigits = (UInt32)(((Double)(warnDelay) / 5e-05) * 1000.0 + 0.5);
+            // 0.5 before truncating, e.g. 10.0 ms / 5e-05 / 1000 + 0.5 = 200.5 gives 200 counts.
+            UInt32 limitDelayInDigits =(UInt32) (((Double)(limitDelay) / 5e-05)/1000.0 + 0.5);
+            UInt32 warnDelayInDigits = (UInt32)(((Double)(warnDelay) / 5e-05) / 1000.0 + 0.5);
 
             err = TC4SetOvercurrentParam(limit, limitDelayInDigits, warn, warnDelayInDigits);
 

@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Native heap helpers for the unmanaged buffers of the wrappers (SelvaTro) and of the marshalling
+/// helpers (msclr.interop); it sits in the global namespace so that both see it.
+/// </summary>
+internal static unsafe class Module1
+{
+    public static void* malloc(ulong size)
+    {
+        return Marshal.AllocHGlobal((IntPtr)(long)size).ToPointer();
+    }
+
+    public static void free(void* ptr)
+    {
+        Marshal.FreeHGlobal((IntPtr)ptr);
+    }
+
+    // Frees a buffer that a marshalling helper owns.
+    public static void ec(sbyte* ptr)
+    {
+        free(ptr);
+    }
+}
