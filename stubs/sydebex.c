@@ -1,0 +1,910 @@
+/*
+ * Stand-in for the native driver sydebex.dll and for the DC power supply behind it.
+ *
+ * The real driver talks to the device over a COM port and cannot be had here, so this file takes
+ * the place of both: it exports every entry point that the library's DllImports name, with the
+ * prototype of the C# declaration (cdecl, int status, pointers for ref/out and arrays), and
+ * answers as one simulated device would. The build compiles it into a Linux shared object and
+ * copies it to sydebex.dll (slot 1) and sydebex_2.dll ... sydebex_7.dll (slots 2-7); each copy is
+ * loaded once and keeps its own globals, so each file is one device with its own state.
+ *
+ * - Devices answer on the COM ports listed in SYDEBEX_STUB_PORTS (e.g. "1,3"; default "1").
+ *   DllSearchDevice opens the first one in range; until then, and after DllClose, every device
+ *   call fails with ST_NOT_OPEN. The driver calls (Dll..., SetWrapperString and the function
+ *   sequence compatibility version that the library sets before any search) work without a port.
+ * - The device is a CTR 4.0 (type 100) with firmware 4.15.12. It reports no installed options and
+ *   none in evaluation; only the test-only exports (Stub...) change that, the firmware, the type,
+ *   raised warnings/errors, the load and the ports. The library never calls them.
+ * - Output: bit 0 of TC4SetControlIn switches it. While it is on the actual values come from the
+ *   references into a resistive load (default 10 ohm): V = min(Vref, Iref*R, sqrt(Pref*R)),
+ *   I = V/R, P = V*I. They are zero while it is off.
+ * - Plain settings (a Set and its Get) are stored values; measurements the stand-in does not model
+ *   read zero. The function generator, SAS, error history and offline scope sections are plain
+ *   placeholders for now: settings are stored, reads give zero and structures are left as passed.
+ */
+#include <math.h>
+#include <stdlib.h>
+#include <string.h>
+
+/* Status codes (WrapperBase: dllStOk, dllStCommError, dllReadTimeout) */
+#define ST_OK          0
+#define ST_NOT_OPEN    (-10)    /* no device port is open: nothing answers */
+#define ST_NOT_FOUND   (-21)    /* no device answered in the searched range */
+
+/* TC4StateActSystem values, as the library's own state code uses them */
+#define STATE_READY    4
+#define STATE_WARNING  10
+#define STATE_ERROR    12
+
+#define DEVICE_TYPE    100      /* CTR 4.0 */
+#define LOAD_OHM       10.0
+#define TIMEOUT        11       /* default read/write timeout multipliers */
+#define DLL_VERSION    0x30057  /* 3.0.87, what SydebexDllHelper.Init expects */
+#define DLL_TEXT       "SelvaTro API x64; Ixmeto AG, Switzerland"
+
+/* ------------------------------------------------------------------------------------------ */
+/* State                                                                                      */
+/* ------------------------------------------------------------------------------------------ */
+
+static struct device {
+    unsigned int ports;         /* bit n-1 set: a device answers on COM port n */
+    int port;                   /* the open port, 0 when none */
+    int searchProgress;
+    unsigned int readTimeout, writeTimeout;
+    unsigned int fnSeqMaxUserVersion;
+
+    unsigned int type;
+    unsigned int version[3];    /* main, sub, revision */
+    unsigned int installed, evaluation;
+
+    unsigned int controlIn;
+    unsigned short warnFlags, errorFlags;
+    double vRef, iRef, pRef, rRef;
+    double load;
+} dev;
+
+/* The plain settings live in their own section, so that a reset can clear them all at once. */
+#define SETTING __attribute__((section("stub_settings")))
+extern char __start_stub_settings[], __stop_stub_settings[];
+
+static unsigned int portsFromEnvironment(void)
+{
+    const char *text = getenv("SYDEBEX_STUB_PORTS");
+    unsigned int ports = 0;
+    char *end;
+    long port;
+
+    if (text == NULL)
+        return 1u;
+    while (*text != '\0') {
+        port = strtol(text, &end, 10);
+        if (end == text) {
+            text++;
+            continue;
+        }
+        if (port >= 1 && port <= 32)
+            ports |= 1u << (port - 1);
+        text = end;
+    }
+    return ports;
+}
+
+/* Power-on state: closed port, defaults, settings cleared, ports from the environment. */
+static void reset(void)
+{
+    memset(&dev, 0, sizeof dev);
+    memset(__start_stub_settings, 0, (size_t)(__stop_stub_settings - __start_stub_settings));
+    dev.ports = portsFromEnvironment();
+    dev.readTimeout = TIMEOUT;
+    dev.writeTimeout = TIMEOUT;
+    dev.type = DEVICE_TYPE;
+    dev.version[0] = 4;
+    dev.version[1] = 15;
+    dev.version[2] = 12;
+    dev.load = LOAD_OHM;
+}
+
+__attribute__((constructor)) static void onLoad(void)
+{
+    reset();
+}
+
+/* Every device call starts with this: without an open port nothing answers. */
+#define OPEN() do { if (dev.port == 0) return ST_NOT_OPEN; } while (0)
+
+/* A plain setting: the Set export stores its values, the Get export returns them. */
+#define PAIR1(set, get, T1, a) \
+    static SETTING struct { T1 a; } set##_; \
+    int set(T1 a) { OPEN(); set##_.a = a; return ST_OK; } \
+    int get(T1 *a) { OPEN(); *a = set##_.a; return ST_OK; }
+#define PAIR2(set, get, T1, a, T2, b) \
+    static SETTING struct { T1 a; T2 b; } set##_; \
+    int set(T1 a, T2 b) { OPEN(); set##_.a = a; set##_.b = b; return ST_OK; } \
+    int get(T1 *a, T2 *b) { OPEN(); *a = set##_.a; *b = set##_.b; return ST_OK; }
+#define PAIR3(set, get, T1, a, T2, b, T3, c) \
+    static SETTING struct { T1 a; T2 b; T3 c; } set##_; \
+    int set(T1 a, T2 b, T3 c) { OPEN(); set##_.a = a; set##_.b = b; set##_.c = c; return ST_OK; } \
+    int get(T1 *a, T2 *b, T3 *c) { OPEN(); *a = set##_.a; *b = set##_.b; *c = set##_.c; return ST_OK; }
+#define PAIR4(set, get, T1, a, T2, b, T3, c, T4, d) \
+    static SETTING struct { T1 a; T2 b; T3 c; T4 d; } set##_; \
+    int set(T1 a, T2 b, T3 c, T4 d) \
+    { OPEN(); set##_.a = a; set##_.b = b; set##_.c = c; set##_.d = d; return ST_OK; } \
+    int get(T1 *a, T2 *b, T3 *c, T4 *d) \
+    { OPEN(); *a = set##_.a; *b = set##_.b; *c = set##_.c; *d = set##_.d; return ST_OK; }
+#define PAIR5(set, get, T1, a, T2, b, T3, c, T4, d, T5, e) \
+    static SETTING struct { T1 a; T2 b; T3 c; T4 d; T5 e; } set##_; \
+    int set(T1 a, T2 b, T3 c, T4 d, T5 e) \
+    { OPEN(); set##_.a = a; set##_.b = b; set##_.c = c; set##_.d = d; set##_.e = e; return ST_OK; } \
+    int get(T1 *a, T2 *b, T3 *c, T4 *d, T5 *e) \
+    { OPEN(); *a = set##_.a; *b = set##_.b; *c = set##_.c; *d = set##_.d; *e = set##_.e; return ST_OK; }
+
+/* A read of the device's own values, all of type T. */
+#define VALUE1(get, T, v1) \
+    int get(T *a) { OPEN(); *a = (v1); return ST_OK; }
+#define VALUE2(get, T, v1, v2) \
+    int get(T *a, T *b) { OPEN(); *a = (v1); *b = (v2); return ST_OK; }
+#define VALUE3(get, T, v1, v2, v3) \
+    int get(T *a, T *b, T *c) { OPEN(); *a = (v1); *b = (v2); *c = (v3); return ST_OK; }
+#define VALUE4(get, T, v1, v2, v3, v4) \
+    int get(T *a, T *b, T *c, T *d) { OPEN(); *a = (v1); *b = (v2); *c = (v3); *d = (v4); return ST_OK; }
+
+/* A command the device accepts; nothing to read back. */
+#define COMMAND0(name) \
+    int name(void) { OPEN(); return ST_OK; }
+#define COMMAND1(name, T1, a) \
+    int name(T1 a) { OPEN(); return ST_OK; }
+#define COMMAND2(name, T1, a, T2, b) \
+    int name(T1 a, T2 b) { OPEN(); return ST_OK; }
+
+/* ------------------------------------------------------------------------------------------ */
+/* Test-only exports: the tests call these, the library never does                            */
+/* ------------------------------------------------------------------------------------------ */
+
+int StubReset(void)
+{
+    reset();
+    return ST_OK;
+}
+
+/* Bit n-1 set: a device answers on COM port n. */
+int StubSetPorts(unsigned int ports)
+{
+    dev.ports = ports;
+    return ST_OK;
+}
+
+/* Turns options on, as a purchase (installed) or for evaluation. */
+int StubSetOptions(unsigned int installed, unsigned int evaluation)
+{
+    dev.installed = installed;
+    dev.evaluation = evaluation;
+    return ST_OK;
+}
+
+int StubSetFirmware(unsigned int main, unsigned int sub, unsigned int revision)
+{
+    dev.version[0] = main;
+    dev.version[1] = sub;
+    dev.version[2] = revision;
+    return ST_OK;
+}
+
+int StubSetDeviceType(unsigned int type)
+{
+    dev.type = type;
+    return ST_OK;
+}
+
+/* Non-zero flags raise a warning or an error until TC4ClearError. */
+int StubRaise(unsigned short warnFlags, unsigned short errorFlags)
+{
+    dev.warnFlags = warnFlags;
+    dev.errorFlags = errorFlags;
+    return ST_OK;
+}
+
+int StubSetLoad(double ohm)
+{
+    dev.load = ohm;
+    return ST_OK;
+}
+
+/* ------------------------------------------------------------------------------------------ */
+/* Driver                                                                                     */
+/* ------------------------------------------------------------------------------------------ */
+
+int SetWrapperString(char *string)
+{
+    (void)string;
+    return ST_OK;
+}
+
+int DllInit(void)
+{
+    return ST_OK;
+}
+
+int DllClose(void)
+{
+    dev.port = 0;
+    return ST_OK;
+}
+
+/* Opens the first port in range that has a device; a search closes the port opened before. */
+int DllSearchDevice(int fromPort, int toPort, int *portNumberFound)
+{
+    int port;
+
+    dev.port = 0;
+    for (port = fromPort; port <= toPort; port++) {
+        dev.searchProgress = port;
+        if (port >= 1 && port <= 32 && (dev.ports & (1u << (port - 1))) != 0) {
+            dev.port = port;
+            *portNumberFound = port;
+            return ST_OK;
+        }
+    }
+    return ST_NOT_FOUND;
+}
+
+int DllAbortDeviceSearch(void)
+{
+    return ST_OK;
+}
+
+int DllGetDeviceSearchProgress(int *comPort)
+{
+    *comPort = dev.searchProgress;
+    return ST_OK;
+}
+
+int DllGetStatus(int *state, int *errorNumber)
+{
+    *state = 0;
+    *errorNumber = 0;
+    return ST_OK;
+}
+
+int DllReadVersion(unsigned int *version, unsigned int *build, char *string)
+{
+    *version = DLL_VERSION;
+    *build = 0;
+    if (string != NULL)
+        strcpy(string, DLL_TEXT);
+    return ST_OK;
+}
+
+int DllSetDefaultCommTimeouts(void)
+{
+    dev.readTimeout = TIMEOUT;
+    dev.writeTimeout = TIMEOUT;
+    return ST_OK;
+}
+
+int DllSetCommTimeouts(unsigned int readTimeoutMultiplier, unsigned int writeTimeoutMultiplier)
+{
+    dev.readTimeout = readTimeoutMultiplier;
+    dev.writeTimeout = writeTimeoutMultiplier;
+    return ST_OK;
+}
+
+int DllGetCommTimeouts(unsigned int *readTimeoutMultiplier, unsigned int *writeTimeoutMultiplier)
+{
+    *readTimeoutMultiplier = dev.readTimeout;
+    *writeTimeoutMultiplier = dev.writeTimeout;
+    return ST_OK;
+}
+
+int DllSetComPortFastDetection(unsigned int fastDetection)
+{
+    (void)fastDetection;
+    return ST_OK;
+}
+
+int DllGetTalkQueueCount(unsigned int *talkQueueCount, unsigned int *talkQueueSendBytesCount,
+                         unsigned int *talkQueueReceiveBytesCount)
+{
+    *talkQueueCount = 0;
+    *talkQueueSendBytesCount = 0;
+    *talkQueueReceiveBytesCount = 0;
+    return ST_OK;
+}
+
+/* The driver keeps this for the function sequences it exchanges with the device. */
+int TC4SetFnSeqMaxUserCompatibleVersion(unsigned int maxUserVersion)
+{
+    dev.fnSeqMaxUserVersion = maxUserVersion;
+    return ST_OK;
+}
+
+VALUE1(DllGetCommBaudrate, int, 115200)
+
+/* ------------------------------------------------------------------------------------------ */
+/* Identity                                                                                   */
+/* ------------------------------------------------------------------------------------------ */
+
+VALUE1(DllGetDeviceType, unsigned int, dev.type)
+VALUE1(TC4GetModuleID, unsigned int, 0)
+VALUE1(TC4GetSerialNr, unsigned int, 41012345)      /* shown as 0410BC345 */
+VALUE3(TC4GetDeviceVersion, unsigned int, dev.version[0], dev.version[1], dev.version[2])
+VALUE1(TC4GetDeviceBaseVersionLong, unsigned int, dev.version[0] * 10000 + dev.version[1] * 100 + dev.version[2])
+VALUE3(TC4GetPeripherieVersion, unsigned int, 123, 123, 105)
+
+int TC4GetPhysicalValuesIncrement(double *incModV, double *incModC, double *incModP, double *incModR,
+                                  double *incSysV, double *incSysC, double *incSysP, double *incSysR)
+{
+    OPEN();
+    *incModV = *incSysV = 0.01;
+    *incModC = *incSysC = 0.01;
+    *incModP = *incSysP = 1.0;
+    *incModR = *incSysR = 0.001;
+    return ST_OK;
+}
+
+/* 100 V, 60 A, 6 kW, 100 ohm; one module, so the system has the same values */
+VALUE4(TC4GetModulePhysicalValues, int, 100, 60, 6000, 100)
+VALUE4(TC4GetSystemPhysicalValues, int, 100, 60, 6000, 100)
+VALUE3(TC4GetAdditionalPhysicalValues, int, 650, 20, 80)   /* DC link V, primary A, deg C */
+VALUE4(TC4GetSupplyPhysicalValues, int, 5, 15, -15, 24)
+VALUE4(TC4GetModulePhysicalLimitMin, double, 0, 0, 0, 0)
+VALUE4(TC4GetModulePhysicalLimitMax, double, 100, 60, 6000, 100)
+VALUE4(TC4GetSystemPhysicalLimitMin, double, 0, 0, 0, 0)
+VALUE4(TC4GetSystemPhysicalLimitMax, double, 100, 60, 6000, 100)
+VALUE3(TC4GetSystemConfigDetected, unsigned int, 1, 1, 1)
+VALUE1(TC4GetSystemQuadrantMode, unsigned short, 0x0001)   /* Q1 */
+VALUE1(TC4GetOperatingSeconds, unsigned int, 3600)
+
+/* Options are purchases: none unless a test turned one on. */
+VALUE1(TC4GetInstalledOptions, unsigned int, dev.installed)
+VALUE1(TC4GetInstalledEvaluationOptions, unsigned int, dev.evaluation)
+VALUE1(TC4GetActiveEvaluationOptions, unsigned int, dev.evaluation)
+
+int TC4GetEvaluationTimeRemaining(unsigned int optionNr, double *remainingSeconds)
+{
+    (void)optionNr;
+    OPEN();
+    *remainingSeconds = 0;
+    return ST_OK;
+}
+
+VALUE1(TC4GetFuncgenSupported, int, 1)
+VALUE1(TC4GetFnSeqMaxSupportedVersion, unsigned int, 3)
+VALUE1(TC4GetSASControlInterfaceVersion, unsigned int, 201)
+VALUE1(TC4GetAccuControlInterfaceVersion, unsigned int, 101)
+VALUE1(TC4GetOfflineScopeInterfaceVersion, unsigned int, 1)
+VALUE1(TC4GetTCLINSystemInterfaceVersion, unsigned int, 1)
+VALUE1(TC4GetAuxilaryFunctionsInterfaceVersion, unsigned int, 1)
+VALUE1(TC4GetTCMACMode, unsigned int, 0)
+VALUE1(TC4GetTCLINActiveDevices, unsigned int, 0)
+VALUE1(TC42GetTcMacModuleIsMac, unsigned short, 0)
+
+/* Features: sense and extended protection (Q1/Q4 power maxima in system power increments) */
+VALUE1(TC4GetSenseSupported, unsigned int, 1)
+VALUE1(TC42GetExtenedProtectSupported, unsigned short, 1)
+VALUE2(TC42GetMaximasPower, short, 6000, 6000)
+
+/* Features this device lacks */
+VALUE1(TC42GetUsenseSerieSupported, unsigned int, 0)
+VALUE1(TC4GetIsSupportedQ4UserLimits, unsigned short, 0)
+VALUE1(TC42GetIsSupportedQ4VoltageUserLimit, unsigned short, 0)
+VALUE1(TC4GetIsSupportedQ4CurrentSinkActiveQuery, unsigned short, 0)
+VALUE1(TC4GetIsSupportedVoltageOnHoursCounter, unsigned short, 0)
+VALUE1(TC4GetIsSupportedQ1Q4LimitMode, unsigned short, 0)
+VALUE1(TC4GetReGenControlSettingsSupported, unsigned int, 0)
+VALUE1(TC42GetDeviceInfoSupport, unsigned short, 0)
+VALUE1(TC42DeviceSubType, unsigned short, 0)
+VALUE1(TC42GetModuleConfigSupport, unsigned short, 0)
+VALUE1(TC42GetModuleConfigOptions, unsigned short, 0)
+VALUE1(TC42GetIsGSSDevice, unsigned short, 0)
+VALUE1(TC42GetIsGSSDeviceReady, unsigned short, 0)
+VALUE1(TC42GetFirmwareVersionIBC, unsigned short, 0)
+VALUE1(TC42GetFirmwareVersionPLD, unsigned short, 0)
+VALUE1(TC42GetOperatingHoursAtVoltageOn, float, 0)
+VALUE1(TC42GetCapSimOptionSupported, unsigned short, 0)
+VALUE1(TC42GetPwmLutSupport, unsigned short, 0)
+VALUE1(TC4IsSupported4xLookup, unsigned short, 0)
+VALUE1(TC42GetRPPSupportedByDevice, unsigned short, 0)
+VALUE1(TC42GetTalkVarsInterfaceVersion, unsigned short, 0)
+VALUE1(TC4GetWatchdogSupported, unsigned int, 0)
+VALUE1(TC4GetCaseInsideTempEnabled, unsigned int, 0)
+
+/* ------------------------------------------------------------------------------------------ */
+/* Output and readings                                                                        */
+/* ------------------------------------------------------------------------------------------ */
+
+int TC4SetControlIn(unsigned int control)
+{
+    OPEN();
+    dev.controlIn = control;
+    return ST_OK;
+}
+
+VALUE1(TC4GetControlIn, unsigned int, dev.controlIn)
+
+int TC4StateActSystem(unsigned int *state)
+{
+    OPEN();
+    *state = dev.errorFlags != 0 ? STATE_ERROR : dev.warnFlags != 0 ? STATE_WARNING : STATE_READY;
+    return ST_OK;
+}
+
+int TC4ClearError(void)
+{
+    OPEN();
+    dev.warnFlags = 0;
+    dev.errorFlags = 0;
+    return ST_OK;
+}
+
+/* The flag words that the library reads for the state of a TC-LIN unit */
+VALUE1(TCLINCGetWarnFlags, unsigned short, dev.warnFlags)
+VALUE1(TCLINCGetErrorFlags, unsigned short, dev.errorFlags)
+VALUE1(TCLINCGetCANErrorFlags, unsigned short, 0)
+
+int TC4SetVoltageRef(double vRef)     { OPEN(); dev.vRef = vRef; return ST_OK; }
+int TC4SetCurrentRef(double iRef)     { OPEN(); dev.iRef = iRef; return ST_OK; }
+int TC4SetPowerRef(double pRef)       { OPEN(); dev.pRef = pRef; return ST_OK; }
+int TC4SetResistanceRef(double rRef)  { OPEN(); dev.rRef = rRef; return ST_OK; }
+VALUE1(TC4GetVoltageRef, double, dev.vRef)
+VALUE1(TC4GetCurrentRef, double, dev.iRef)
+VALUE1(TC4GetPowerRef, double, dev.pRef)
+VALUE1(TC4GetResistanceRef, double, dev.rRef)
+
+/* Output voltage into the load: the lowest of the three limits, 0 while the output is off. */
+static double voltageAct(void)
+{
+    double v;
+
+    if ((dev.controlIn & 1u) == 0)
+        return 0.0;
+    v = fmin(dev.vRef, fmin(dev.iRef * dev.load, sqrt(dev.pRef * dev.load)));
+    return v > 0.0 ? v : 0.0;
+}
+
+VALUE1(TC4GetVoltageAct, double, voltageAct())
+VALUE1(TC4GetCurrentAct, double, voltageAct() / dev.load)
+VALUE1(TC4GetPowerAct, double, voltageAct() * voltageAct() / dev.load)
+VALUE1(TC4GetResistanceAct, double, voltageAct() > 0.0 ? dev.load : 0.0)
+VALUE1(TC4GetVoltageActSense, double, voltageAct())
+VALUE1(TC4GetPowerActSense, double, voltageAct() * voltageAct() / dev.load)
+
+int TC4GetUIPMinMax(double *voltageActMin, double *voltageActMax, double *currentActMin,
+                    double *currentActMax, double *powerActMin, double *powerActMax)
+{
+    OPEN();
+    *voltageActMin = *voltageActMax = voltageAct();
+    *currentActMin = *currentActMax = voltageAct() / dev.load;
+    *powerActMin = *powerActMax = voltageAct() * voltageAct() / dev.load;
+    return ST_OK;
+}
+
+VALUE1(TC4GetControlMode, unsigned int, 0)
+
+/* ------------------------------------------------------------------------------------------ */
+/* Plain settings                                                                             */
+/* ------------------------------------------------------------------------------------------ */
+
+PAIR1(TC4SetRemoteControlInput, TC4GetRemoteControlInput, unsigned int, remoteinput)
+PAIR1(TC4SetSenseEnable, TC4GetSenseEnable, int, senseEnable)
+PAIR3(TC4SetSenseDeltaUError, TC4GetSenseDeltaUError, double, errorLevel, unsigned int, errorDelay, int, errorDisable)
+PAIR1(TC4SetSenseDeltaUMax, TC4GetSenseDeltaUMax, double, vMaxDelta)
+PAIR2(TC4SetUIPMinMaxSettings, TC4GetUIPMinMaxSettings, double, minMaxTimeWindowInSeconds, unsigned int, mixMaxFilterKoeff)
+PAIR1(TC4SetUIPActFilterBW, TC4GetUIPActFilterBW, unsigned int, filterBW)
+PAIR3(TC4SetSystemConfig, TC4GetSystemConfig, unsigned int, numSerie, unsigned int, numParallel, unsigned int, numMultiLoad)
+PAIR1(TC4SetOutputCharge, TC4GetOutputCharge, double, charge)
+PAIR1(TC4SetOutputEnergy, TC4GetOutputEnergy, double, energy)
+PAIR1(TC4SetX105AppDigIn1OutputSelector, TC4GetX105AppDigIn1OutputSelector, unsigned int, outputSelector)
+PAIR1(TC4SetX105AppDigIn1ManualOutputState, TC4GetX105AppDigIn1ManualOutputState, unsigned int, manualOutputState)
+
+/* Controllers */
+PAIR5(TC4SetVoltageControlSettings, TC4GetVoltageControlSettings, unsigned int, pGain, unsigned int, iGain, unsigned int, dGain, unsigned int, feed, unsigned int, t1)
+PAIR5(TC4SetCurrentControlSettings, TC4GetCurrentControlSettings, unsigned int, pGain, unsigned int, iGain, unsigned int, dGain, unsigned int, feed, unsigned int, t1)
+PAIR2(TC4SetPowerControlSettings, TC4GetPowerControlSettings, unsigned int, pGain, unsigned int, iGain)
+PAIR4(TC4SetAdaptivControlSettings, TC4GetAdaptivControlSettings, unsigned int, vPAdaptiv, unsigned int, vIAdaptiv, unsigned int, cPAdaptiv, unsigned int, cIAdaptiv)
+PAIR2(TC4SetLoadReject, TC4GetLoadReject, unsigned int, reduction, unsigned int, cDifference)
+PAIR2(TC4SetVoltageSlopeRamp, TC4GetVoltageSlopeRamp, unsigned int, slope, unsigned int, ramp)
+PAIR2(TC4SetCurrentSlopeRamp, TC4GetCurrentSlopeRamp, unsigned int, slope, unsigned int, ramp)
+PAIR3(TC4SetReGenVoltageControlSettings, TC4GetReGenVoltageControlSettings, unsigned int, pGain, unsigned int, iGain, unsigned int, ffwd)
+PAIR3(TC4SetReGenCurrentControlSettings, TC4GetReGenCurrentControlSettings, unsigned int, pGain, unsigned int, iGain, unsigned int, ffwd)
+PAIR3(TC4SetReGenPowerControlSettings, TC4GetReGenPowerControlSettings, unsigned int, pGain, unsigned int, iGain, unsigned int, ffwd)
+PAIR1(TC42SetQ4ControllerVoltagePGain, TC42GetQ4ControllerVoltagePGain, short, gain)
+PAIR1(TC42SetQ4ControllerVoltageIGain, TC42GetQ4ControllerVoltageIGain, short, gain)
+PAIR1(TC42SetQ4ControllerVoltageFFWDGain, TC42GetQ4ControllerVoltageFFWDGain, short, gain)
+PAIR1(TC42SetQ4ControllerCurrentPGain, TC42GetQ4ControllerCurrentPGain, short, gain)
+PAIR1(TC42SetQ4ControllerCurrentIGain, TC42GetQ4ControllerCurrentIGain, short, gain)
+PAIR1(TC42SetQ4ControllerCurrentFFWDGain, TC42GetQ4ControllerCurrentFFWDGain, short, gain)
+PAIR1(TC42SetQ4ControllerPowerPGain, TC42GetQ4ControllerPowerPGain, short, gain)
+PAIR1(TC42SetQ4ControllerPowerIGain, TC42GetQ4ControllerPowerIGain, short, gain)
+PAIR2(TC42SetUBottomControlSettings, TC42GetUBottomControlSettings, short, pGain, short, iGain)
+PAIR1(TC42SetUBottomRef, TC42GetUBottomRef, double, uBottomRef)
+PAIR2(TC42SetUBottomParam, TC42GetUBottomParam, short, gain, short, offset)
+
+/* Protection: delays of the Q1 parameters in device ticks, of the Q4 ones in seconds */
+PAIR4(TC4SetOvervoltageParam, TC4GetOvervoltageParam, double, limit, unsigned int, limitDelay, double, warn, unsigned int, warnDelay)
+PAIR4(TC4SetOvercurrentParam, TC4GetOvercurrentParam, double, limit, unsigned int, limitDelay, double, warn, unsigned int, warnDelay)
+PAIR3(TC4SetI2tCurrentParam, TC4GetI2tCurrentParam, double, i2tCurrent, unsigned int, limit, unsigned int, warn)
+PAIR5(TC42SetUnderVoltageParam, TC42GetUnderVoltageParam, double, limit, unsigned short, limitDelay, double, warn, unsigned short, warnDelay, unsigned short, enableDelay)
+PAIR4(TC42SetOverLoadPowerQ1Param, TC42GetOverLoadPowerQ1Param, double, limit, unsigned short, limitDelay, double, warn, unsigned short, warnDelay)
+PAIR4(TC42SetOverLoadPowerQ4Param, TC42GetOverLoadPowerQ4Param, double, limit, unsigned short, limitDelay, double, warn, unsigned short, warnDelay)
+PAIR1(TC42SetQ4LimitOverCurrentError, TC42GetQ4LimitOverCurrentError, double, current)
+PAIR1(TC42SetQ4LimitOverCurrentErrorDelay, TC42GetQ4LimitOverCurrentErrorDelay, double, time)
+PAIR1(TC42SetQ4LimitOverCurrentWarn, TC42GetQ4LimitOverCurrentWarn, double, current)
+PAIR1(TC42SetQ4LimitOverCurrentWarnDelay, TC42GetQ4LimitOverCurrentWarnDelay, double, time)
+
+/* Q4 limits and operating modes */
+PAIR1(TC42SetQ4LimitVoltage, TC42GetQ4LimitVoltage, double, voltage)
+PAIR1(TC4SetQ4LimitCurrent, TC4GetQ4LimitCurrent, double, current)
+PAIR1(TC4SetQ4LimitPower, TC4GetQ4LimitPower, double, power)
+PAIR1(TC4SetOperatingModeQ1Only, TC4GetOperatingModeQ1Only, unsigned short, limitToQ1only)
+PAIR1(TC4SetOperatingModeQ4Only, TC4GetOperatingModeQ4Only, unsigned short, limitToQ4only)
+
+/* Module options */
+PAIR1(TC42SetMatrixConnectionType, TC42GetMatrixConnectionType, unsigned short, type)
+PAIR1(TC42SetHighCap, TC42GetHighCap, unsigned short, enable)
+PAIR1(TC42SetS3RMode, TC42GetS3RMode, unsigned short, enable)
+PAIR1(TC42SetPwmLutEnable, TC42GetPwmLutEnable, unsigned short, enable)
+PAIR1(TC4Set4xPwmLutEnable, TC4Get4xPwmLutEnable, unsigned short, enable)
+PAIR1(TC42SetRPPEnable, TC42GetRPPEnable, unsigned short, enable)
+
+/* Watchdog */
+PAIR1(TC4SetWatchdogEnable, TC4GetWatchdogEnable, unsigned int, watchdogEnable)
+PAIR1(TC4SetWatchdogActive, TC4GetWatchdogActive, unsigned int, watchdogActive)
+PAIR1(TC4SetWatchdogAutoActiveTime, TC4GetWatchdogAutoActiveTime, double, timeInSeconds)
+PAIR1(TC4SetWatchdogTimeoutTime, TC4GetWatchdogTimeoutTime, double, timeInSeconds)
+COMMAND0(TC4SetWatchdogReset)
+
+/* Capacitor (EDLC) simulation */
+PAIR1(TC42SetEDLCSimEnable, TC42GetEDLCSimEnable, unsigned short, enable)
+PAIR1(TC42SetEDLCSimMainCapacity, TC42GetEDLCSimMainCapacity, double, capacity)
+PAIR1(TC42SetEDLCSimDynamicCapacity, TC42GetEDLCSimDynamicCapacity, double, capacity)
+PAIR1(TC42SetEDLCSimMainResistance, TC42GetEDLCSimMainResistance, double, resistance)
+PAIR1(TC42SetEDLCSimDynamicResistance, TC42GetEDLCSimDynamicResistance, double, resistance)
+PAIR1(TC42SetEDLCSimESR, TC42GetEDLCSimESR, double, resistance)
+PAIR1(TC42SetEDLCSimActImoduleSim, TC42GetEDLCSimActImoduleSim, double, current)
+PAIR1(TC42SetEDLCSimActIsystemBW, TC42GetEDLCSimActIsystemBW, unsigned short, filterBW)
+COMMAND0(TC42SetEDLCSimApplyNewKoeff)
+VALUE1(TC42GetEDLCSimCounter32NewKoeff, unsigned int, 0)
+
+/* Commands */
+COMMAND1(TC4SetModuleSelector, unsigned int, selector)
+COMMAND0(TC4StoreParameters)
+COMMAND0(TC4CopyEEParametersToFlash)
+VALUE1(TC4GetCopyEEParametersToFlashState, unsigned short, 1)
+
+/* ------------------------------------------------------------------------------------------ */
+/* Measurements and diagnostics the stand-in does not model: they read zero                   */
+/* ------------------------------------------------------------------------------------------ */
+
+VALUE4(TC4GetAnalogInDigitalValues, int, 0, 0, 0, 0)
+VALUE1(TC4GetX105Pin2AnalogIn, double, 0)
+VALUE1(TC4GetX105Pin3AnalogIn, double, 0)
+VALUE1(TC4GetX105Pin14AnalogIn, double, 0)
+VALUE1(TC4GetX105Pin15AnalogIn, double, 0)
+VALUE2(TC4GetMeasurementDigitalValues, int, 0, 0)
+VALUE2(TC4GetDigitalInputs, unsigned int, 0, 0)
+VALUE2(TC4GetTempDigital, int, 0, 0)
+VALUE2(TC4GetCaseInsideTempDigital, int, 0, 0)
+VALUE4(TC4GetSupplyDigital, int, 0, 0, 0, 0)
+VALUE1(TC4GetIPrimDigital, int, 0)
+VALUE1(TC4GetDCLinkDigital, int, 0)
+VALUE2(TC4GetSystemDigital, int, 0, 0)
+VALUE1(TC4GetSenseDigital, int, 0)
+VALUE2(TC4GetMaximas, unsigned int, 0, 0)
+VALUE1(TC4GetI2TScaleFactor, double, 0)
+VALUE1(TC4GetQ4ControllerActive, unsigned short, 0)
+VALUE1(TC42GetTemperaturePCB, short, 0)
+VALUE1(TC42GetQ4CurrentAct, double, 0)
+VALUE1(TC42GetQ4LimitOverCurrentAbs, double, 0)
+VALUE1(TC42GetUBottomAct, double, 0)
+
+/* Inverter (IBC) of a GSS device, which this one is not */
+VALUE1(TCIBCGetFirmwareVersion, unsigned short, 0)
+VALUE1(TCIBCGetState, unsigned short, 0)
+VALUE1(TCIBCGetTransformerSecondaryCurrent, double, 0)
+VALUE1(TCIBCGetBoosterReactorCurrent, double, 0)
+VALUE1(TCIBCGetClampVoltage, double, 0)
+VALUE1(TCIBCGetFirmwareVersionInverter, unsigned short, 0)
+VALUE3(TCIBCGetSupplyVoltages, double, 0, 0, 0)
+VALUE1(TCIBCGetDigitalInputs, unsigned int, 0)
+VALUE1(TCIBCGetInverterSwitchingFrequencyMax, unsigned short, 0)
+VALUE1(TCIBCGetInverterLineFrequency, float, 0)
+VALUE3(TCIBCGetInverterLineVoltageRMS, float, 0, 0, 0)
+VALUE3(TCIBCGetInverterLineCurrentRMS, float, 0, 0, 0)
+VALUE3(TCIBCGetInverterLinePowerRMS, float, 0, 0, 0)
+VALUE1(TCIBCGetInverterTemperatureHeatsink, float, 0)
+VALUE3(TCIBCGetInverterLinePowerFactor, float, 0, 0, 0)
+
+/* Linked TC-LIN system (active mask 0: none) */
+PAIR1(TC4SetTCLINEnable, TC4GetTCLINEnable, unsigned int, enable)
+PAIR1(TC4SetTCLINDefaultCurrentRangeAll, TC4GetTCLINDefaultCurrentRangeAll, unsigned int, enable)
+PAIR2(TC4SetTCLINSystemVoltageControlSettings, TC4GetTCLINSystemVoltageControlSettings, unsigned int, voltagePGain, unsigned int, voltageIGain)
+PAIR2(TC4SetTCLINSystemCurrentControlSettings, TC4GetTCLINSystemCurrentControlSettings, unsigned int, currentPGain, unsigned int, currentIGain)
+COMMAND1(TC4SetTCLINSystemControlSettingsEnable, unsigned short, enable)
+COMMAND0(TC4ReadTCLINOutputSystemStats)
+COMMAND0(TC4SetTCLINSASMppEfficiencyMeasurementStart)
+VALUE3(TC4GetTCLINOutputVoltageSystemStatsShadow, double, 0, 0, 0)
+VALUE3(TC4GetTCLINOutputCurrentSystemStatsShadow, double, 0, 0, 0)
+VALUE3(TC4GetTCLINOutputPowerSystemStatsShadow, double, 0, 0, 0)
+VALUE3(TC4GetTCLINOutputVoltageSystemStats, double, 0, 0, 0)
+VALUE3(TC4GetTCLINOutputCurrentSystemStats, double, 0, 0, 0)
+VALUE3(TC4GetTCLINOutputPowerSystemStats, double, 0, 0, 0)
+VALUE3(TC4GetTCLINSASActualMPPSystem, double, 0, 0, 0)
+VALUE1(TC4GetTCLINSASMppEfficiency, double, 0)
+VALUE2(TC4GetTCLINOutputAndMPPEnergyAll, double, 0, 0)
+
+int TC4GetTCLINOutputVoltageStats(unsigned int moduleID, double *voltageMean, double *voltageMin, double *voltageMax)
+{
+    (void)moduleID;
+    OPEN();
+    *voltageMean = *voltageMin = *voltageMax = 0;
+    return ST_OK;
+}
+
+int TC4GetTCLINOutputCurrentStats(unsigned int moduleID, double *currentMean, double *currentMin, double *currentMax)
+{
+    (void)moduleID;
+    OPEN();
+    *currentMean = *currentMin = *currentMax = 0;
+    return ST_OK;
+}
+
+int TC4GetTCLINOutputPowerStats(unsigned int moduleID, double *powerMean, double *powerMin, double *powerMax)
+{
+    (void)moduleID;
+    OPEN();
+    *powerMean = *powerMin = *powerMax = 0;
+    return ST_OK;
+}
+
+int TC4GetTCLINSASActualMPP(unsigned int moduleID, double *voltageMPP, double *currentMPP)
+{
+    (void)moduleID;
+    OPEN();
+    *voltageMPP = *currentMPP = 0;
+    return ST_OK;
+}
+
+int TC4GetTCLINOutputEnergy(unsigned int moduleID, double *energy)
+{
+    (void)moduleID;
+    OPEN();
+    *energy = 0;
+    return ST_OK;
+}
+
+/* Monitor access to the controller's memory */
+COMMAND0(MonActResetDev)
+COMMAND2(MonC28x32BitSetUINT16, unsigned int, addr, unsigned short, data)
+COMMAND2(MonC28x32BitSetSINT16, unsigned int, addr, short, data)
+COMMAND2(MonC28x32BitSetUINT32, unsigned int, addr, unsigned int, data)
+COMMAND2(MonC28x32BitSetSINT32, unsigned int, addr, int, data)
+COMMAND2(MonC28x32BitSetFLOAT, unsigned int, addr, float, data)
+COMMAND2(MonC28x32GetMemBlock, unsigned int, addr, unsigned int, index)
+
+int MonC28x32BitGetUINT16(unsigned int addr, unsigned short *data) { (void)addr; OPEN(); *data = 0; return ST_OK; }
+int MonC28x32BitGetSINT16(unsigned int addr, short *data)          { (void)addr; OPEN(); *data = 0; return ST_OK; }
+int MonC28x32BitGetUINT32(unsigned int addr, unsigned int *data)   { (void)addr; OPEN(); *data = 0; return ST_OK; }
+int MonC28x32BitGetSINT32(unsigned int addr, int *data)            { (void)addr; OPEN(); *data = 0; return ST_OK; }
+int MonC28x32BitGetFLOAT(unsigned int addr, float *data)           { (void)addr; OPEN(); *data = 0; return ST_OK; }
+int MonC28x32GetMemBlockUInt32AtIndex(unsigned int *data, unsigned short index)   { (void)index; OPEN(); *data = 0; return ST_OK; }
+int MonC28x32GetMemBlockInt32AtIndex(int *data, unsigned short index)             { (void)index; OPEN(); *data = 0; return ST_OK; }
+int MonC28x32GetMemBlockUInt16AtIndex(unsigned short *data, unsigned short index) { (void)index; OPEN(); *data = 0; return ST_OK; }
+int MonC28x32GetMemBlockInt16AtIndex(short *pdata, unsigned short index)          { (void)index; OPEN(); *pdata = 0; return ST_OK; }
+
+/* ------------------------------------------------------------------------------------------ */
+/* Function generator and its curves in flash (placeholder)                                   */
+/* ------------------------------------------------------------------------------------------ */
+
+COMMAND1(TC4SetFnSeqHeader, void *, fnSeqHeader)
+COMMAND1(TC4GetFnSeqHeader, void *, fnSeqHeader)
+COMMAND1(TC4GetFnSeqHeaderOfActualCurve, void *, fnSeqHeader)
+COMMAND1(TC4SetFnSeqSettings, void *, fnSeq)
+COMMAND1(TC4GetFnSeqSettings, void *, fnSeq)
+COMMAND2(TC4SetFnBlockSettings, void *, fnBlock, unsigned int, type)
+COMMAND2(TC4GetFnBlockSettings, void *, fnBlock, unsigned int, type)
+
+int TC4SetFnSeqHeaderExtension(unsigned int headerExtensionVersion, void *fnSeqHeaderExtension, void *sasTechnologyParamsEN50530)
+{
+    (void)headerExtensionVersion; (void)fnSeqHeaderExtension; (void)sasTechnologyParamsEN50530;
+    OPEN();
+    return ST_OK;
+}
+
+int TC4GetFnSeqHeaderExtension(unsigned int headerExtensionVersion, void *fnSeqHeaderExtension, void *sasTechnologyParamsEN50530)
+{
+    (void)headerExtensionVersion; (void)fnSeqHeaderExtension; (void)sasTechnologyParamsEN50530;
+    OPEN();
+    return ST_OK;
+}
+
+int TC4GetFnSeqHeaderExtensionOfActualCurve(unsigned int headerExtensionVersion, void *fnSeqHeaderExtension, void *sasTechnologyParamsEN50530)
+{
+    (void)headerExtensionVersion; (void)fnSeqHeaderExtension; (void)sasTechnologyParamsEN50530;
+    OPEN();
+    return ST_OK;
+}
+
+VALUE1(TC4GetFnSeqHeaderExtensionVersion, unsigned int, 0)
+VALUE1(TC4GetFnSeqHeaderExtensionVersionOfActualCurve, unsigned int, 0)
+VALUE1(TC4GetFnSeqHeaderExtensionVersionGenerator, unsigned int, 0)
+VALUE2(TC4GetFnSeqEnabledFnBlocks, unsigned int, 0, 0)
+VALUE1(TC4GetFnSeqActionResult, int, 0)
+VALUE1(TC4GetFnSeqLoadCounter, unsigned int, 0)
+VALUE1(TC4GetFnSeqActualSequenceNumber, unsigned int, 0)
+COMMAND1(TC4SetFnSeqActionLoad, unsigned int, seqNr)
+COMMAND2(TC4SetFnSeqActionStore, unsigned int, seqNr, int, copyUserData)
+COMMAND1(TC4SetFnSeqActionDelete, unsigned int, seqNr)
+COMMAND0(TC4SetFnSeqActionReadFirstHeader)
+COMMAND0(TC4SetFnSeqActionReadNextHeader)
+COMMAND0(TC4SetFnSeqActionDeleteAllFromFlash)
+
+int TC4SetFnBlockAmplitudeAndInputScalingRef(unsigned int type, double amplitudeRef, double inputScalingRef)
+{
+    (void)type; (void)amplitudeRef; (void)inputScalingRef;
+    OPEN();
+    return ST_OK;
+}
+
+int TC4GetFnBlockAmplitudeAndInputScalingRef(unsigned int type, double *amplitudeRef, double *inputScalingRef)
+{
+    (void)type;
+    OPEN();
+    *amplitudeRef = *inputScalingRef = 0;
+    return ST_OK;
+}
+
+int TC4GetFnBlockAmplitudeAndInputScalingAct(unsigned int type, double *amplitudeAct, double *inputScalingAct)
+{
+    (void)type;
+    OPEN();
+    *amplitudeAct = *inputScalingAct = 0;
+    return ST_OK;
+}
+
+int TC4GetFnBlockCurveTransitionRampTimeAct(unsigned int type, double *rampTime)
+{
+    (void)type;
+    OPEN();
+    *rampTime = 0;
+    return ST_OK;
+}
+
+COMMAND1(TC4SetFnBlockUserDataStartAddr, unsigned int, type)
+
+int TC4SetNextUserTimeData(unsigned int type, unsigned int *timeDelta, int *amplitude, unsigned int maxAmplitude, unsigned int writeSize)
+{
+    (void)type; (void)timeDelta; (void)amplitude; (void)maxAmplitude; (void)writeSize;
+    OPEN();
+    return ST_OK;
+}
+
+int TC4GetNextUserTimeData(unsigned int type, unsigned int *timeDelta, int *amplitude, unsigned int maxAmplitude, unsigned int *readSize)
+{
+    (void)type; (void)timeDelta; (void)amplitude; (void)maxAmplitude;
+    OPEN();
+    *readSize = 0;
+    return ST_OK;
+}
+
+int TC4SetNextUserAAPData(unsigned int type, int *input, int *amplitude, unsigned int maxAmplitude, unsigned int writeSize)
+{
+    (void)type; (void)input; (void)amplitude; (void)maxAmplitude; (void)writeSize;
+    OPEN();
+    return ST_OK;
+}
+
+int TC4GetNextUserAAPData(unsigned int type, int *input, int *amplitude, unsigned int maxAmplitude, unsigned int *readSize)
+{
+    (void)type; (void)input; (void)amplitude; (void)maxAmplitude;
+    OPEN();
+    *readSize = 0;
+    return ST_OK;
+}
+
+PAIR1(TC4SetFuncgenRampTime, TC4GetFuncgenRampTime, double, rampTime)
+VALUE1(TC4GetIsAnyFuncgenRampActive, unsigned int, 0)
+VALUE1(TC4GetFuncgenActiveRampsBitmask, unsigned int, 0)
+
+int TC4GetFuncgenRampTimeRef(unsigned int rampSelector, double *totalSeconds)
+{
+    (void)rampSelector;
+    OPEN();
+    *totalSeconds = 0;
+    return ST_OK;
+}
+
+int TC4GetFuncgenRampTimeAct(unsigned int rampSelector, double *remainingSeconds)
+{
+    (void)rampSelector;
+    OPEN();
+    *remainingSeconds = 0;
+    return ST_OK;
+}
+
+/* ------------------------------------------------------------------------------------------ */
+/* Solar array simulation (SAS) (placeholder)                                                 */
+/* ------------------------------------------------------------------------------------------ */
+
+PAIR2(TC4SetSASIrradianceRef, TC4GetSASIrradianceRef, double, irradianceRef, double, ramptimeRef)
+PAIR2(TC4SetSASTemperatureRef, TC4GetSASTemperatureRef, double, temperatureRef, double, ramptimeRef)
+PAIR1(TC4SetSASMppEnergy, TC4GetSASMppEnergy, double, energy)
+VALUE2(TC4GetSASIrradianceAct, double, 0, 0)
+VALUE2(TC4GetSASTemperatureAct, double, 0, 0)
+VALUE3(TC4GetSASActualMPP, double, 0, 0, 0)
+VALUE1(TC4GetSASIsValidCalculatedCurveLoaded, unsigned int, 0)
+VALUE1(TC4GetSASMppEfficiency, double, 0)
+VALUE2(TC4GetOutputAndMPPEnergyAll, double, 0, 0)
+COMMAND0(TC4SetSASMppEfficiencyMeasurementStart)
+COMMAND0(TC4SetSASFuncgenInterfaceEnabled)
+
+int TC4CreateSASCalculatedCurveIU(void *pCellTechnologyParams, void *pHeader, void *pHeaderExtension, void *pFnseq,
+                                  void *pFnblock, unsigned int MaxArraySize, double *pVoltageArray,
+                                  double *pCurrentArray, int *error)
+{
+    (void)pCellTechnologyParams; (void)pHeader; (void)pHeaderExtension; (void)pFnseq; (void)pFnblock;
+    (void)MaxArraySize; (void)pVoltageArray; (void)pCurrentArray;
+    OPEN();
+    *error = 0;
+    return ST_OK;
+}
+
+int TC4CreateSASIrradianceAndTemperatureLookup(void *cellTechnologyParams, unsigned int headerExtensionVersion,
+                                               void *headerExtension, int *error)
+{
+    (void)cellTechnologyParams; (void)headerExtensionVersion; (void)headerExtension;
+    OPEN();
+    *error = 0;
+    return ST_OK;
+}
+
+COMMAND2(TC4GetSASStandardCellTechnologyParamsEN50530, unsigned int, CellTechnologyType, void *, cellTechnologyParams)
+
+/* ------------------------------------------------------------------------------------------ */
+/* Error history and error/warning trees (placeholder)                                        */
+/* ------------------------------------------------------------------------------------------ */
+
+VALUE1(TC4GetFlashErrorHistorySize, unsigned int, 0)
+COMMAND1(TC4ReadErrorTree, void *, errorTree)
+COMMAND1(TC4ReadErrorTree32, void *, errorTree32)
+COMMAND1(TC4ReadWarningTree, void *, warnTree)
+COMMAND1(TC4ReadWarningTree32, void *, warnTree32)
+
+int TC4GetFlashErrorHistoryFirstEntry(void *entry, int *error)
+{
+    (void)entry;
+    OPEN();
+    *error = 0;
+    return ST_OK;
+}
+
+int TC4GetFlashErrorHistoryNextEntry(void *entry, int *error)
+{
+    (void)entry;
+    OPEN();
+    *error = 0;
+    return ST_OK;
+}
+
+/* ------------------------------------------------------------------------------------------ */
+/* Offline scope (placeholder)                                                                */
+/* ------------------------------------------------------------------------------------------ */
+
+COMMAND1(TC4SetOffLineScopeChannels, void *, channels)
+COMMAND1(TC4GetOffLineScopeChannels, void *, channels)
+PAIR1(TC4SetOffLineScopeControl, TC4GetOffLineScopeControl, unsigned int, control)
+COMMAND1(TC4SetOffLineScopeTriggerVariable, unsigned int, address)
+COMMAND1(TC4SetOffLineScopeTriggerLevel, double, level)
+COMMAND1(TC4SetOffLineScopeTimeSlice, unsigned int, time)
+COMMAND1(TC4SetOffLineScopeTimeFactor, unsigned int, time)
+COMMAND0(TC4SetOffLineScopeChannelFactors)
+VALUE1(TC4GetOffLineScopeNumOfValidSamples, unsigned int, 0)
+VALUE1(TC4GetOffLineScopeNumChannels, unsigned int, 0)
+VALUE1(TC4GetOffLineScopeStatus, unsigned int, 0)
+
+int TC4GetOffLineScopeValue(void *entry, unsigned int *numOfReads)
+{
+    (void)entry;
+    OPEN();
+    *numOfReads = 0;
+    return ST_OK;
+}
