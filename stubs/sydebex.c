@@ -101,6 +101,7 @@ static void reset(void)
     dev.version[0] = 4;
     dev.version[1] = 15;
     dev.version[2] = 12;
+    dev.pRef = 6000.0;          /* the nominal power, so a voltage and a current limit suffice */
     dev.load = LOAD_OHM;
 }
 
