@@ -271,7 +271,8 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
         }
 
         /// <summary>
-        /// Switches the output on and starts the steps, and the loaded script if there is one.
+        /// Sets the current limit to the device's maximum, switches the output on and starts the
+        /// steps, and the loaded script if there is one.
         /// </summary>
         public void StartSimulation()
         {
@@ -286,6 +287,9 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
                     throw new InvalidOperationException("BatSim option is not installed");
                 }
                 m_cutoffInformation = string.Empty;
+                // A battery gives the current that its load draws: the current limit is the
+                // device's maximum, so the voltage reference alone shapes the output.
+                SelvaTroException.Check(m_device.GetBroker().GetFunctionWrapper().TC4SetCurrentRef(m_device.GetBroker().GetDeviceInfo().GetSystemCurrentMax()), "TC4SetCurrentRef");
                 SetVoltageReference(0.0);
                 m_device.SetPowerOn();
 
