@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
 
@@ -61,8 +62,8 @@ namespace SelvaTro
     }
 
     /// <summary>
-    /// The fields up to AAPInputScaling form the marshalled block. m_type and m_broker come after
-    /// them, so they must stay last.
+    /// The fields up to AAPInputScaling form the marshalled block. The block's type and broker are
+    /// kept outside the instance, in s_owners, so the marshaller sees nothing else.
     /// </summary>
     [Serializable]
     [StructLayout(LayoutKind.Sequential, Pack = 1)]
@@ -88,13 +89,12 @@ namespace SelvaTro
         public UInt32 AAPFlags;
         public double AAPInputScaling;
 
-        private int m_type;
         /// <summary>
-        /// The broker is not serialized. After a block is deserialized, SetBroker must be called
-        /// before GetDefaultAmlitude can use the broker.
+        /// Type and broker of each block. Neither is serialized: after a block is deserialized,
+        /// SetBroker must be called before GetDefaultAmlitude can use the broker, and the type is
+        /// then unknown (-1).
         /// </summary>
-        [NonSerialized]
-        private Broker m_broker;
+        private static readonly ConditionalWeakTable<FnBlock, Tuple<int, Broker>> s_owners = new ConditionalWeakTable<FnBlock, Tuple<int, Broker>>();
 
         public FnBlock(int type, Broker broker)
         {
@@ -120,8 +120,7 @@ namespace SelvaTro
             AAPFlags = 0;
             AAPInputScaling = 1;
 
-            m_type = type;
-            m_broker = broker;
+            s_owners.Add(this, Tuple.Create(type, broker));
         }
 
         public virtual string ToString(            
@@ -180,12 +179,13 @@ namespace SelvaTro
 
         /// <summary>
         /// Base functions 0 to 2 report Amplitude directly. Functions 3 and 4 scale the integer
-        /// UserDefAmplitude by the device increment that matches m_type: 0 for voltage, 1 for
+        /// UserDefAmplitude by the device increment that matches the block's type: 0 for voltage, 1 for
         /// current, 2 for power. Any other value gives 0.
         /// </summary>
         public double GetDefaultAmlitude()
         {
             double retVal;
+            Tuple<int, Broker> owner = s_owners.GetValue(this, b => Tuple.Create(-1, (Broker)null));
 
             if (BaseFunction <= 2)
             {
@@ -193,16 +193,16 @@ namespace SelvaTro
             }
             else if (BaseFunction <= 4)
             {
-                switch (m_type)
+                switch (owner.Item1)
                 {
                     case 0:
-                        retVal = UserDefAmplitude * m_broker.GetDeviceInfo().GetSystemVoltageInc();
+                        retVal = UserDefAmplitude * owner.Item2.GetDeviceInfo().GetSystemVoltageInc();
                         break;
                     case 1:
-                        retVal = UserDefAmplitude * m_broker.GetDeviceInfo().GetSystemCurrentInc();
+                        retVal = UserDefAmplitude * owner.Item2.GetDeviceInfo().GetSystemCurrentInc();
                         break;
                     case 2:
-                        retVal = UserDefAmplitude * m_broker.GetDeviceInfo().GetSystemPowerInc();
+                        retVal = UserDefAmplitude * owner.Item2.GetDeviceInfo().GetSystemPowerInc();
                         break;
                     default:
                         retVal = 0;
@@ -219,7 +219,9 @@ namespace SelvaTro
 
         public void SetBroker(Broker broker)
         {
-            m_broker = broker;
+            int type = s_owners.GetValue(this, b => Tuple.Create(-1, (Broker)null)).Item1;
+            s_owners.Remove(this);
+            s_owners.Add(this, Tuple.Create(type, broker));
         }
     }
 
