@@ -70,6 +70,8 @@ namespace SelvaTroAPIDotNet4WPFExample.BatterySimulation
             _valueUpdateTimer = new System.Timers.Timer(1000);
             _valueUpdateTimer.Elapsed += ValueUpdateTimerOnElapsed;
             // The idle picture is shown until the first timer tick reports a charging state.
+            ChargeImageVisibility = Visibility.Hidden;
+            DischargeImageVisibility = Visibility.Hidden;
             IdleImageVisibility = Visibility.Visible;
             OnPropertyChanged(nameof(IdleImageVisibility));
 
