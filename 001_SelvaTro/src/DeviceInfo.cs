@@ -479,7 +479,7 @@ namespace SelvaTro
             if (0 == ret)
             {
                 ushort isSupported = 0x00;
-                ret = this.m_broker.GetFunctionWrapper().TC42GetExtenedProtectSupported(ref isSupported);
+                ret = this.m_broker.GetFunctionWrapper().TC42GetModuleConfigSupport(ref isSupported);
                 // Any non-zero reply sets the module-config flag, and only then are the config
                 // option bits read.
                 this._isSupportedModuleConfig =
