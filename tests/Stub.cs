@@ -30,4 +30,39 @@ namespace SelvaTro.Tests
         [DllImport("sydebex.dll", EntryPoint = "StubSetLoad", CallingConvention = CallingConvention.Cdecl)]
         public static extern int SetLoad(double ohm);
     }
+
+    /// <summary>
+    /// The ports and the reset of each slot's own stand-in copy (sydebex.dll, sydebex_2.dll ...).
+    /// </summary>
+    internal static class StubSlots
+    {
+        private delegate int SetPortsCall(uint ports);
+        private delegate int ResetCall();
+
+        private static readonly SetPortsCall[] s_setPorts = { Stub.SetPorts, SetPorts2, SetPorts3, SetPorts4, SetPorts5, SetPorts6, SetPorts7 };
+        private static readonly ResetCall[] s_reset = { Stub.Reset, Reset2, Reset3, Reset4, Reset5, Reset6, Reset7 };
+
+        public static int SetPorts(Broker.Device device, uint ports)
+        {
+            return s_setPorts[(int)device](ports);
+        }
+
+        public static int Reset(Broker.Device device)
+        {
+            return s_reset[(int)device]();
+        }
+
+        [DllImport("sydebex_2.dll", EntryPoint = "StubSetPorts", CallingConvention = CallingConvention.Cdecl)] private static extern int SetPorts2(uint ports);
+        [DllImport("sydebex_3.dll", EntryPoint = "StubSetPorts", CallingConvention = CallingConvention.Cdecl)] private static extern int SetPorts3(uint ports);
+        [DllImport("sydebex_4.dll", EntryPoint = "StubSetPorts", CallingConvention = CallingConvention.Cdecl)] private static extern int SetPorts4(uint ports);
+        [DllImport("sydebex_5.dll", EntryPoint = "StubSetPorts", CallingConvention = CallingConvention.Cdecl)] private static extern int SetPorts5(uint ports);
+        [DllImport("sydebex_6.dll", EntryPoint = "StubSetPorts", CallingConvention = CallingConvention.Cdecl)] private static extern int SetPorts6(uint ports);
+        [DllImport("sydebex_7.dll", EntryPoint = "StubSetPorts", CallingConvention = CallingConvention.Cdecl)] private static extern int SetPorts7(uint ports);
+        [DllImport("sydebex_2.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset2();
+        [DllImport("sydebex_3.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset3();
+        [DllImport("sydebex_4.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset4();
+        [DllImport("sydebex_5.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset5();
+        [DllImport("sydebex_6.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset6();
+        [DllImport("sydebex_7.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset7();
+    }
 }

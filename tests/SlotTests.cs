@@ -1,0 +1,55 @@
+using System;
+using SelvaTro;
+using Xunit;
+
+namespace SelvaTro.Tests
+{
+    public class SlotTests
+    {
+        [Fact]
+        public void EverySlotConnectsAndSwitchesItsOwnDevice()
+        {
+            Broker.DeviceList slots = Broker.GetDeviceList();
+            try
+            {
+                // Slot N's device sits on port N and gets N volts.
+                foreach (Broker.Device slot in slots)
+                {
+                    int port = (int)slot + 1;
+                    StubSlots.SetPorts(slot, 1u << (port - 1));
+                    Assert.Equal(0, Broker.ConnectSelvaTro(port, slot));
+                    WrapperBase wrapper = Broker.GetInstance(slot).GetFunctionWrapper();
+                    Assert.Equal(0, wrapper.TC4SetVoltageRef(port));
+                    Assert.Equal(0, wrapper.TC4SetCurrentRef(10.0));
+                    Assert.Equal(0, wrapper.TC4SetPowerON());
+                }
+                foreach (Broker.Device slot in slots)
+                {
+                    Broker broker = Broker.GetInstance(slot);
+                    WrapperBase wrapper = broker.GetFunctionWrapper();
+                    double voltage = 0, readVoltage = 0;
+                    uint state = 0, control = 0;
+                    Assert.True(broker.IsSelvaTroConnected(), slot + " connected");
+                    Assert.Equal((int)slot + 1, broker.GetComPort());
+                    Assert.Equal(0, wrapper.TC4GetControlIn(ref control));
+                    Assert.Equal(0, wrapper.TC4GetVoltageAct(ref voltage));
+                    Assert.Equal(0, broker.GetFunctionWrapper_TCLIN_TC().GetVoltageAct(ref readVoltage));
+                    Assert.Equal(new[] { 1.0, (int)slot + 1.0, (int)slot + 1.0 }, new[] { control, voltage, readVoltage });
+                    Assert.Equal(0, wrapper.TC4StateActSystem(ref state));
+                    Assert.Equal(4u, state);
+                    Assert.Equal(0, wrapper.TC4SetPowerOFF());
+                    Assert.Equal(0, wrapper.TC4GetVoltageAct(ref voltage));
+                    Assert.Equal(0.0, voltage);
+                }
+            }
+            finally
+            {
+                foreach (Broker.Device slot in slots)
+                {
+                    Broker.DisConnectSelvaTro(slot);
+                    StubSlots.Reset(slot);
+                }
+            }
+        }
+    }
+}
