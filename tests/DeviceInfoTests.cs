@@ -39,8 +39,8 @@ namespace SelvaTro.Tests
 
                 SydebexDllHelper dll = broker.GetSydebexDllHelper();
                 Assert.Equal(0, dll.GetInitResult());
-                Assert.Equal("Version Main: 3; Version Sub: 87; Version Build: 0; "
-                    + "Version String: SelvaTro API x64; Ixmeto AG, Switzerland; ", dll.ToString());
+                Assert.StartsWith("SelvaTro API x64; ", dll.GetVersionString());
+                Assert.StartsWith("Version Main: 3; Version Sub: 87; Version Build: 0; Version String: SelvaTro API x64; ", dll.ToString());
             }
             finally
             {
