@@ -1,0 +1,68 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SelvaTro.Tests
+{
+    /// <summary>
+    /// Test-only exports of the stand-in device in stubs/sydebex.c, slot 1 (sydebex.dll). The
+    /// library never calls them. Call Reset in a test's cleanup when the test changed the device.
+    /// </summary>
+    internal static class Stub
+    {
+        [DllImport("sydebex.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)]
+        public static extern int Reset();
+
+        [DllImport("sydebex.dll", EntryPoint = "StubSetPorts", CallingConvention = CallingConvention.Cdecl)]
+        public static extern int SetPorts(uint ports);
+
+        [DllImport("sydebex.dll", EntryPoint = "StubSetOptions", CallingConvention = CallingConvention.Cdecl)]
+        public static extern int SetOptions(uint installed, uint evaluation);
+
+        [DllImport("sydebex.dll", EntryPoint = "StubSetFirmware", CallingConvention = CallingConvention.Cdecl)]
+        public static extern int SetFirmware(uint main, uint sub, uint revision);
+
+        [DllImport("sydebex.dll", EntryPoint = "StubSetDeviceType", CallingConvention = CallingConvention.Cdecl)]
+        public static extern int SetDeviceType(uint type);
+
+        [DllImport("sydebex.dll", EntryPoint = "StubRaise", CallingConvention = CallingConvention.Cdecl)]
+        public static extern int Raise(ushort warnFlags, ushort errorFlags);
+
+        [DllImport("sydebex.dll", EntryPoint = "StubSetLoad", CallingConvention = CallingConvention.Cdecl)]
+        public static extern int SetLoad(double ohm);
+    }
+
+    /// <summary>
+    /// The ports and the reset of each slot's own stand-in copy (sydebex.dll, sydebex_2.dll ...).
+    /// </summary>
+    internal static class StubSlots
+    {
+        private delegate int SetPortsCall(uint ports);
+        private delegate int ResetCall();
+
+        private static readonly SetPortsCall[] s_setPorts = { Stub.SetPorts, SetPorts2, SetPorts3, SetPorts4, SetPorts5, SetPorts6, SetPorts7 };
+        private static readonly ResetCall[] s_reset = { Stub.Reset, Reset2, Reset3, Reset4, Reset5, Reset6, Reset7 };
+
+        public static int SetPorts(Broker.Device device, uint ports)
+        {
+            return s_setPorts[(int)device](ports);
+        }
+
+        public static int Reset(Broker.Device device)
+        {
+            return s_reset[(int)device]();
+        }
+
+        [DllImport("sydebex_2.dll", EntryPoint = "StubSetPorts", CallingConvention = CallingConvention.Cdecl)] private static extern int SetPorts2(uint ports);
+        [DllImport("sydebex_3.dll", EntryPoint = "StubSetPorts", CallingConvention = CallingConvention.Cdecl)] private static extern int SetPorts3(uint ports);
+        [DllImport("sydebex_4.dll", EntryPoint = "StubSetPorts", CallingConvention = CallingConvention.Cdecl)] private static extern int SetPorts4(uint ports);
+        [DllImport("sydebex_5.dll", EntryPoint = "StubSetPorts", CallingConvention = CallingConvention.Cdecl)] private static extern int SetPorts5(uint ports);
+        [DllImport("sydebex_6.dll", EntryPoint = "StubSetPorts", CallingConvention = CallingConvention.Cdecl)] private static extern int SetPorts6(uint ports);
+        [DllImport("sydebex_7.dll", EntryPoint = "StubSetPorts", CallingConvention = CallingConvention.Cdecl)] private static extern int SetPorts7(uint ports);
+        [DllImport("sydebex_2.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset2();
+        [DllImport("sydebex_3.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset3();
+        [DllImport("sydebex_4.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset4();
+        [DllImport("sydebex_5.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset5();
+        [DllImport("sydebex_6.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset6();
+        [DllImport("sydebex_7.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset7();
+    }
+}
