@@ -19,8 +19,10 @@
  *   references into a resistive load (default 10 ohm): V = min(Vref, Iref*R, sqrt(Pref*R)),
  *   I = V/R, P = V*I. They are zero while it is off.
  * - Plain settings (a Set and its Get) are stored values; measurements the stand-in does not model
- *   read zero. The function generator, SAS, error history and offline scope sections are plain
- *   placeholders for now: settings are stored, reads give zero and structures are left as passed.
+ *   read zero. The function generator, SAS and offline scope sections are plain placeholders for
+ *   now: settings are stored, reads give zero and structures are left as passed.
+ * - Errors: every error raised by the test-only call is recorded in the flash error history; the
+ *   error and warning trees give the raised flags until TC4ClearError.
  */
 #include <math.h>
 #include <stdlib.h>
@@ -39,6 +41,7 @@
 #define DEVICE_TYPE    100      /* CTR 4.0 */
 #define LOAD_OHM       10.0
 #define TIMEOUT        11       /* default read/write timeout multipliers */
+#define OPERATING_SECONDS 3600
 #define DLL_VERSION    0x30057  /* 3.0.87, what SydebexDllHelper.Init expects */
 #define DLL_TEXT       "SelvaTro API x64; Ixmeto AG, Switzerland"
 
@@ -63,9 +66,12 @@ static struct device {
     double load;
 } dev;
 
-/* The plain settings live in their own section, so that a reset can clear them all at once. */
+/* The plain settings and the records of the later sections live in their own section, so that a
+   reset can clear them all at once. */
 #define SETTING __attribute__((section("stub_settings")))
 extern char __start_stub_settings[], __stop_stub_settings[];
+
+static void recordError(unsigned short errorFlags);    /* error history section */
 
 static unsigned int portsFromEnvironment(void)
 {
@@ -201,6 +207,7 @@ int StubRaise(unsigned short warnFlags, unsigned short errorFlags)
 {
     dev.warnFlags = warnFlags;
     dev.errorFlags = errorFlags;
+    recordError(errorFlags);
     return ST_OK;
 }
 
@@ -353,7 +360,7 @@ VALUE4(TC4GetSystemPhysicalLimitMin, double, 0, 0, 0, 0)
 VALUE4(TC4GetSystemPhysicalLimitMax, double, 100, 60, 6000, 100)
 VALUE3(TC4GetSystemConfigDetected, unsigned int, 1, 1, 1)
 VALUE1(TC4GetSystemQuadrantMode, unsigned short, 0x0001)   /* Q1 */
-VALUE1(TC4GetOperatingSeconds, unsigned int, 3600)
+VALUE1(TC4GetOperatingSeconds, unsigned int, OPERATING_SECONDS)
 
 /* Options are purchases: none unless a test turned one on. */
 VALUE1(TC4GetInstalledOptions, unsigned int, dev.installed)
@@ -861,30 +868,71 @@ int TC4CreateSASIrradianceAndTemperatureLookup(void *cellTechnologyParams, unsig
 COMMAND2(TC4GetSASStandardCellTechnologyParamsEN50530, unsigned int, CellTechnologyType, void *, cellTechnologyParams)
 
 /* ------------------------------------------------------------------------------------------ */
-/* Error history and error/warning trees (placeholder)                                        */
+/* Error history and error/warning trees                                                      */
 /* ------------------------------------------------------------------------------------------ */
 
-VALUE1(TC4GetFlashErrorHistorySize, unsigned int, 0)
-COMMAND1(TC4ReadErrorTree, void *, errorTree)
-COMMAND1(TC4ReadErrorTree32, void *, errorTree32)
-COMMAND1(TC4ReadWarningTree, void *, warnTree)
-COMMAND1(TC4ReadWarningTree32, void *, warnTree32)
+/* Every error raised (StubRaise with error flags) is one entry of the flash error history, oldest
+   first and up to HISTORY_SIZE, in the layout of the library's ErrorHistoryEntry. An entry is
+   active while its error is still raised; TC4ClearError clears the flags, the history stays. */
+#define HISTORY_SIZE   32
+#define ERROR_CLASS    1        /* an error, not a warning */
+#define HISTORY_END    1        /* error of a First/Next read past the last entry */
+
+struct historyEntry {
+    unsigned int errHistoryCount, errorClass, errActiveState, timeStamp, errorNumber;
+};
+
+static SETTING struct {
+    struct historyEntry entries[HISTORY_SIZE];
+    unsigned int size, next;
+} history;
+
+static void recordError(unsigned short errorFlags)
+{
+    struct historyEntry *entry;
+
+    if (errorFlags == 0 || history.size == HISTORY_SIZE)
+        return;
+    entry = &history.entries[history.size++];
+    entry->errHistoryCount = history.size;
+    entry->errorClass = ERROR_CLASS;
+    entry->timeStamp = OPERATING_SECONDS;
+    entry->errorNumber = errorFlags;
+}
+
+/* Gives the next entry, or zeros and HISTORY_END past the last one. */
+static int readHistoryEntry(struct historyEntry *entry, int *error)
+{
+    OPEN();
+    memset(entry, 0, sizeof *entry);
+    *error = HISTORY_END;
+    if (history.next < history.size) {
+        *entry = history.entries[history.next++];
+        entry->errActiveState = (entry->errorNumber & dev.errorFlags) != 0;
+        *error = 0;
+    }
+    return ST_OK;
+}
+
+VALUE1(TC4GetFlashErrorHistorySize, unsigned int, history.size)
 
 int TC4GetFlashErrorHistoryFirstEntry(void *entry, int *error)
 {
-    (void)entry;
     OPEN();
-    *error = 0;
-    return ST_OK;
+    history.next = 0;
+    return readHistoryEntry(entry, error);
 }
 
 int TC4GetFlashErrorHistoryNextEntry(void *entry, int *error)
 {
-    (void)entry;
-    OPEN();
-    *error = 0;
-    return ST_OK;
+    return readHistoryEntry(entry, error);
 }
+
+/* The trees give the raised flag word: one UInt16, in the 32 variants one UInt32. */
+int TC4ReadErrorTree(unsigned short *errorTree)     { OPEN(); *errorTree = dev.errorFlags; return ST_OK; }
+int TC4ReadErrorTree32(unsigned int *errorTree32)   { OPEN(); *errorTree32 = dev.errorFlags; return ST_OK; }
+int TC4ReadWarningTree(unsigned short *warnTree)    { OPEN(); *warnTree = dev.warnFlags; return ST_OK; }
+int TC4ReadWarningTree32(unsigned int *warnTree32)  { OPEN(); *warnTree32 = dev.warnFlags; return ST_OK; }
 
 /* ------------------------------------------------------------------------------------------ */
 /* Offline scope (placeholder)                                                                */
