@@ -19,10 +19,12 @@
  *   references into a resistive load (default 10 ohm): V = min(Vref, Iref*R, sqrt(Pref*R)),
  *   I = V/R, P = V*I. They are zero while it is off.
  * - Plain settings (a Set and its Get) are stored values; measurements the stand-in does not model
- *   read zero. The function generator, SAS and offline scope sections are plain placeholders for
- *   now: settings are stored, reads give zero and structures are left as passed.
+ *   read zero. The function generator and SAS sections are plain placeholders for now: settings
+ *   are stored, reads give zero and structures are left as passed.
  * - Errors: every error raised by the test-only call is recorded in the flash error history; the
  *   error and warning trees give the raised flags until TC4ClearError.
+ * - Offline scope: a capture started with control bit 0 completes at once with the actual values.
+ *   The watchdog is supported; its settings are stored values.
  */
 #include <math.h>
 #include <stdlib.h>
@@ -413,7 +415,6 @@ VALUE1(TC42GetPwmLutSupport, unsigned short, 0)
 VALUE1(TC4IsSupported4xLookup, unsigned short, 0)
 VALUE1(TC42GetRPPSupportedByDevice, unsigned short, 0)
 VALUE1(TC42GetTalkVarsInterfaceVersion, unsigned short, 0)
-VALUE1(TC4GetWatchdogSupported, unsigned int, 0)
 VALUE1(TC4GetCaseInsideTempEnabled, unsigned int, 0)
 
 /* ------------------------------------------------------------------------------------------ */
@@ -555,6 +556,7 @@ PAIR1(TC4Set4xPwmLutEnable, TC4Get4xPwmLutEnable, unsigned short, enable)
 PAIR1(TC42SetRPPEnable, TC42GetRPPEnable, unsigned short, enable)
 
 /* Watchdog */
+VALUE1(TC4GetWatchdogSupported, unsigned int, 1)
 PAIR1(TC4SetWatchdogEnable, TC4GetWatchdogEnable, unsigned int, watchdogEnable)
 PAIR1(TC4SetWatchdogActive, TC4GetWatchdogActive, unsigned int, watchdogActive)
 PAIR1(TC4SetWatchdogAutoActiveTime, TC4GetWatchdogAutoActiveTime, double, timeInSeconds)
@@ -935,25 +937,90 @@ int TC4ReadWarningTree(unsigned short *warnTree)    { OPEN(); *warnTree = dev.wa
 int TC4ReadWarningTree32(unsigned int *warnTree32)  { OPEN(); *warnTree32 = dev.warnFlags; return ST_OK; }
 
 /* ------------------------------------------------------------------------------------------ */
-/* Offline scope (placeholder)                                                                */
+/* Offline scope                                                                              */
 /* ------------------------------------------------------------------------------------------ */
 
-COMMAND1(TC4SetOffLineScopeChannels, void *, channels)
-COMMAND1(TC4GetOffLineScopeChannels, void *, channels)
-PAIR1(TC4SetOffLineScopeControl, TC4GetOffLineScopeControl, unsigned int, control)
-COMMAND1(TC4SetOffLineScopeTriggerVariable, unsigned int, address)
-COMMAND1(TC4SetOffLineScopeTriggerLevel, double, level)
-COMMAND1(TC4SetOffLineScopeTimeSlice, unsigned int, time)
-COMMAND1(TC4SetOffLineScopeTimeFactor, unsigned int, time)
-COMMAND0(TC4SetOffLineScopeChannelFactors)
-VALUE1(TC4GetOffLineScopeNumOfValidSamples, unsigned int, 0)
-VALUE1(TC4GetOffLineScopeNumChannels, unsigned int, 0)
-VALUE1(TC4GetOffLineScopeStatus, unsigned int, 0)
+/* Channels, control, trigger and time settings are kept. Control bit 0 starts a capture, which
+   completes at once: each channel selected by bits 3-7 holds the actual value (channel 0 voltage,
+   1 current, 2 power, 3 resistance, 4 sense voltage) in every sample of the scope memory, and bit
+   10 (data storing completed) is set. A read gives the capture in the layout of the library's
+   OfflineScopeData: channels, samples per channel, time slice, then the values channel after
+   channel. The trigger variable is the last of the six OfflineScopeChannels addresses. */
+#define SCOPE_VALUES     500
+#define SCOPE_CHANNELS   5
+#define SCOPE_START      (1u << 0)
+#define SCOPE_SAMPLE_CH0 3      /* bits 3-7: sample the actual value of channel 0-4 */
+#define SCOPE_COMPLETED  (1u << 10)
 
-int TC4GetOffLineScopeValue(void *entry, unsigned int *numOfReads)
+struct scopeData {
+    unsigned int numberOfChannels, dataArraySize, interval;
+    float dataArray[SCOPE_VALUES];
+};
+
+static SETTING struct {
+    unsigned int channels[SCOPE_CHANNELS + 1];
+    unsigned int control, timeSlice, timeFactor;
+    double triggerLevel;
+    struct scopeData data;
+} scope;
+
+static void captureScope(void)
 {
-    (void)entry;
+    double v = voltageAct();
+    double actual[SCOPE_CHANNELS] = { v, v / dev.load, v * v / dev.load, v > 0.0 ? dev.load : 0.0, v };
+    unsigned int channel, sample, value = 0;
+
+    memset(&scope.data, 0, sizeof scope.data);
+    for (channel = 0; channel < SCOPE_CHANNELS; channel++)
+        scope.data.numberOfChannels += (scope.control >> (SCOPE_SAMPLE_CH0 + channel)) & 1u;
+    if (scope.data.numberOfChannels != 0)
+        scope.data.dataArraySize = SCOPE_VALUES / scope.data.numberOfChannels;
+    scope.data.interval = scope.timeSlice;
+    for (channel = 0; channel < SCOPE_CHANNELS; channel++)
+        if ((scope.control & (1u << (SCOPE_SAMPLE_CH0 + channel))) != 0)
+            for (sample = 0; sample < scope.data.dataArraySize; sample++)
+                scope.data.dataArray[value++] = (float)actual[channel];
+    scope.control |= SCOPE_COMPLETED;
+}
+
+int TC4SetOffLineScopeChannels(unsigned int *channels)
+{
     OPEN();
-    *numOfReads = 0;
+    memcpy(scope.channels, channels, sizeof scope.channels);
+    return ST_OK;
+}
+
+int TC4GetOffLineScopeChannels(unsigned int *channels)
+{
+    OPEN();
+    memcpy(channels, scope.channels, sizeof scope.channels);
+    return ST_OK;
+}
+
+int TC4SetOffLineScopeControl(unsigned int control)
+{
+    OPEN();
+    scope.control = control;
+    if ((control & SCOPE_START) != 0)
+        captureScope();
+    return ST_OK;
+}
+
+int TC4SetOffLineScopeTriggerVariable(unsigned int address) { OPEN(); scope.channels[SCOPE_CHANNELS] = address; return ST_OK; }
+int TC4SetOffLineScopeTriggerLevel(double level)            { OPEN(); scope.triggerLevel = level; return ST_OK; }
+int TC4SetOffLineScopeTimeSlice(unsigned int time)          { OPEN(); scope.timeSlice = time; return ST_OK; }
+int TC4SetOffLineScopeTimeFactor(unsigned int time)         { OPEN(); scope.timeFactor = time; return ST_OK; }
+
+VALUE1(TC4GetOffLineScopeControl, unsigned int, scope.control)
+COMMAND0(TC4SetOffLineScopeChannelFactors)
+VALUE1(TC4GetOffLineScopeNumOfValidSamples, unsigned int, scope.data.dataArraySize)
+VALUE1(TC4GetOffLineScopeNumChannels, unsigned int, scope.data.numberOfChannels)
+VALUE1(TC4GetOffLineScopeStatus, unsigned int, 0)   /* storing ongoing: never, a capture completes at once */
+
+int TC4GetOffLineScopeValue(struct scopeData *entry, unsigned int *numOfReads)
+{
+    OPEN();
+    *entry = scope.data;
+    *numOfReads = scope.data.numberOfChannels * scope.data.dataArraySize;
     return ST_OK;
 }
