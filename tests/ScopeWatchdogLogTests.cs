@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using SelvaTro;
 using Xunit;
 
@@ -64,6 +65,31 @@ namespace SelvaTro.Tests
                 Assert.Equal(new uint[] { 1, 1, 1 }, new[] { supported, enable, active });
                 Assert.Equal(new[] { 2.5, 10.0 }, new[] { timeout, autoActive });
                 Assert.Equal(0, wrapper.TC4SetWatchdogReset());
+            }
+            finally
+            {
+                broker.DisConnectSelvaTro();
+                Stub.Reset();
+            }
+        }
+
+        [Fact]
+        public void AConnectWritesItsLinesToTheLogFile()
+        {
+            Broker broker = Broker.GetInstance(Broker.Device.DEVICE_1);
+            string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logs", "SelvaTro.log");
+            long start = File.Exists(log) ? new FileInfo(log).Length : 0;
+            try
+            {
+                Assert.Equal(0, broker.ConnectSelvaTro(1));
+                using (FileStream file = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (StreamReader reader = new StreamReader(file))
+                {
+                    file.Seek(start, SeekOrigin.Begin);
+                    string text = reader.ReadToEnd();
+                    Assert.Contains("++ConnectSelvaTro: Port 1", text);
+                    Assert.Contains("--ConnectSelvaTro: Port 1", text);
+                }
             }
             finally
             {
