@@ -19,8 +19,12 @@
  *   references into a resistive load (default 10 ohm): V = min(Vref, Iref*R, sqrt(Pref*R)),
  *   I = V/R, P = V*I. They are zero while it is off.
  * - Plain settings (a Set and its Get) are stored values; measurements the stand-in does not model
- *   read zero. The function generator, SAS, error history and offline scope sections are plain
- *   placeholders for now: settings are stored, reads give zero and structures are left as passed.
+ *   read zero. The function generator and SAS sections are plain placeholders for now: settings
+ *   are stored, reads give zero and structures are left as passed.
+ * - Errors: every error raised by the test-only call is recorded in the flash error history; the
+ *   error and warning trees give the raised flags until TC4ClearError.
+ * - Offline scope: a capture started with control bit 0 completes at once with the actual values.
+ *   The watchdog is supported; its settings are stored values.
  */
 #include <math.h>
 #include <stdlib.h>
@@ -39,6 +43,7 @@
 #define DEVICE_TYPE    100      /* CTR 4.0 */
 #define LOAD_OHM       10.0
 #define TIMEOUT        11       /* default read/write timeout multipliers */
+#define OPERATING_SECONDS 3600
 #define DLL_VERSION    0x30057  /* 3.0.87, what SydebexDllHelper.Init expects */
 #define DLL_TEXT       "SelvaTro API x64; Ixmeto AG, Switzerland"
 
@@ -63,9 +68,12 @@ static struct device {
     double load;
 } dev;
 
-/* The plain settings live in their own section, so that a reset can clear them all at once. */
+/* The plain settings and the records of the later sections live in their own section, so that a
+   reset can clear them all at once. */
 #define SETTING __attribute__((section("stub_settings")))
 extern char __start_stub_settings[], __stop_stub_settings[];
+
+static void recordError(unsigned short errorFlags);    /* error history section */
 
 static unsigned int portsFromEnvironment(void)
 {
@@ -201,6 +209,7 @@ int StubRaise(unsigned short warnFlags, unsigned short errorFlags)
 {
     dev.warnFlags = warnFlags;
     dev.errorFlags = errorFlags;
+    recordError(errorFlags);
     return ST_OK;
 }
 
@@ -353,7 +362,7 @@ VALUE4(TC4GetSystemPhysicalLimitMin, double, 0, 0, 0, 0)
 VALUE4(TC4GetSystemPhysicalLimitMax, double, 100, 60, 6000, 100)
 VALUE3(TC4GetSystemConfigDetected, unsigned int, 1, 1, 1)
 VALUE1(TC4GetSystemQuadrantMode, unsigned short, 0x0001)   /* Q1 */
-VALUE1(TC4GetOperatingSeconds, unsigned int, 3600)
+VALUE1(TC4GetOperatingSeconds, unsigned int, OPERATING_SECONDS)
 
 /* Options are purchases: none unless a test turned one on. */
 VALUE1(TC4GetInstalledOptions, unsigned int, dev.installed)
@@ -406,7 +415,6 @@ VALUE1(TC42GetPwmLutSupport, unsigned short, 0)
 VALUE1(TC4IsSupported4xLookup, unsigned short, 0)
 VALUE1(TC42GetRPPSupportedByDevice, unsigned short, 0)
 VALUE1(TC42GetTalkVarsInterfaceVersion, unsigned short, 0)
-VALUE1(TC4GetWatchdogSupported, unsigned int, 0)
 VALUE1(TC4GetCaseInsideTempEnabled, unsigned int, 0)
 
 /* ------------------------------------------------------------------------------------------ */
@@ -548,6 +556,7 @@ PAIR1(TC4Set4xPwmLutEnable, TC4Get4xPwmLutEnable, unsigned short, enable)
 PAIR1(TC42SetRPPEnable, TC42GetRPPEnable, unsigned short, enable)
 
 /* Watchdog */
+VALUE1(TC4GetWatchdogSupported, unsigned int, 1)
 PAIR1(TC4SetWatchdogEnable, TC4GetWatchdogEnable, unsigned int, watchdogEnable)
 PAIR1(TC4SetWatchdogActive, TC4GetWatchdogActive, unsigned int, watchdogActive)
 PAIR1(TC4SetWatchdogAutoActiveTime, TC4GetWatchdogAutoActiveTime, double, timeInSeconds)
@@ -861,51 +870,157 @@ int TC4CreateSASIrradianceAndTemperatureLookup(void *cellTechnologyParams, unsig
 COMMAND2(TC4GetSASStandardCellTechnologyParamsEN50530, unsigned int, CellTechnologyType, void *, cellTechnologyParams)
 
 /* ------------------------------------------------------------------------------------------ */
-/* Error history and error/warning trees (placeholder)                                        */
+/* Error history and error/warning trees                                                      */
 /* ------------------------------------------------------------------------------------------ */
 
-VALUE1(TC4GetFlashErrorHistorySize, unsigned int, 0)
-COMMAND1(TC4ReadErrorTree, void *, errorTree)
-COMMAND1(TC4ReadErrorTree32, void *, errorTree32)
-COMMAND1(TC4ReadWarningTree, void *, warnTree)
-COMMAND1(TC4ReadWarningTree32, void *, warnTree32)
+/* Every error raised (StubRaise with error flags) is one entry of the flash error history, oldest
+   first and up to HISTORY_SIZE, in the layout of the library's ErrorHistoryEntry. An entry is
+   active while its error is still raised; TC4ClearError clears the flags, the history stays. */
+#define HISTORY_SIZE   32
+#define ERROR_CLASS    1        /* an error, not a warning */
+#define HISTORY_END    1        /* error of a First/Next read past the last entry */
+
+struct historyEntry {
+    unsigned int errHistoryCount, errorClass, errActiveState, timeStamp, errorNumber;
+};
+
+static SETTING struct {
+    struct historyEntry entries[HISTORY_SIZE];
+    unsigned int size, next;
+} history;
+
+static void recordError(unsigned short errorFlags)
+{
+    struct historyEntry *entry;
+
+    if (errorFlags == 0 || history.size == HISTORY_SIZE)
+        return;
+    entry = &history.entries[history.size++];
+    entry->errHistoryCount = history.size;
+    entry->errorClass = ERROR_CLASS;
+    entry->timeStamp = OPERATING_SECONDS;
+    entry->errorNumber = errorFlags;
+}
+
+/* Gives the next entry, or zeros and HISTORY_END past the last one. */
+static int readHistoryEntry(struct historyEntry *entry, int *error)
+{
+    OPEN();
+    memset(entry, 0, sizeof *entry);
+    *error = HISTORY_END;
+    if (history.next < history.size) {
+        *entry = history.entries[history.next++];
+        entry->errActiveState = (entry->errorNumber & dev.errorFlags) != 0;
+        *error = 0;
+    }
+    return ST_OK;
+}
+
+VALUE1(TC4GetFlashErrorHistorySize, unsigned int, history.size)
 
 int TC4GetFlashErrorHistoryFirstEntry(void *entry, int *error)
 {
-    (void)entry;
     OPEN();
-    *error = 0;
-    return ST_OK;
+    history.next = 0;
+    return readHistoryEntry(entry, error);
 }
 
 int TC4GetFlashErrorHistoryNextEntry(void *entry, int *error)
 {
-    (void)entry;
+    return readHistoryEntry(entry, error);
+}
+
+/* The trees give the raised flag word: one UInt16, in the 32 variants one UInt32. */
+int TC4ReadErrorTree(unsigned short *errorTree)     { OPEN(); *errorTree = dev.errorFlags; return ST_OK; }
+int TC4ReadErrorTree32(unsigned int *errorTree32)   { OPEN(); *errorTree32 = dev.errorFlags; return ST_OK; }
+int TC4ReadWarningTree(unsigned short *warnTree)    { OPEN(); *warnTree = dev.warnFlags; return ST_OK; }
+int TC4ReadWarningTree32(unsigned int *warnTree32)  { OPEN(); *warnTree32 = dev.warnFlags; return ST_OK; }
+
+/* ------------------------------------------------------------------------------------------ */
+/* Offline scope                                                                              */
+/* ------------------------------------------------------------------------------------------ */
+
+/* Channels, control, trigger and time settings are kept. Control bit 0 starts a capture, which
+   completes at once: each channel selected by bits 3-7 holds the actual value (channel 0 voltage,
+   1 current, 2 power, 3 resistance, 4 sense voltage) in every sample of the scope memory, and bit
+   10 (data storing completed) is set. A read gives the capture in the layout of the library's
+   OfflineScopeData: channels, samples per channel, time slice, then the values channel after
+   channel. The trigger variable is the last of the six OfflineScopeChannels addresses. */
+#define SCOPE_VALUES     500
+#define SCOPE_CHANNELS   5
+#define SCOPE_START      (1u << 0)
+#define SCOPE_SAMPLE_CH0 3      /* bits 3-7: sample the actual value of channel 0-4 */
+#define SCOPE_COMPLETED  (1u << 10)
+
+struct scopeData {
+    unsigned int numberOfChannels, dataArraySize, interval;
+    float dataArray[SCOPE_VALUES];
+};
+
+static SETTING struct {
+    unsigned int channels[SCOPE_CHANNELS + 1];
+    unsigned int control, timeSlice, timeFactor;
+    double triggerLevel;
+    struct scopeData data;
+} scope;
+
+static void captureScope(void)
+{
+    double v = voltageAct();
+    double actual[SCOPE_CHANNELS] = { v, v / dev.load, v * v / dev.load, v > 0.0 ? dev.load : 0.0, v };
+    unsigned int channel, sample, value = 0;
+
+    memset(&scope.data, 0, sizeof scope.data);
+    for (channel = 0; channel < SCOPE_CHANNELS; channel++)
+        scope.data.numberOfChannels += (scope.control >> (SCOPE_SAMPLE_CH0 + channel)) & 1u;
+    if (scope.data.numberOfChannels != 0)
+        scope.data.dataArraySize = SCOPE_VALUES / scope.data.numberOfChannels;
+    scope.data.interval = scope.timeSlice;
+    for (channel = 0; channel < SCOPE_CHANNELS; channel++)
+        if ((scope.control & (1u << (SCOPE_SAMPLE_CH0 + channel))) != 0)
+            for (sample = 0; sample < scope.data.dataArraySize; sample++)
+                scope.data.dataArray[value++] = (float)actual[channel];
+    scope.control |= SCOPE_COMPLETED;
+}
+
+int TC4SetOffLineScopeChannels(unsigned int *channels)
+{
     OPEN();
-    *error = 0;
+    memcpy(scope.channels, channels, sizeof scope.channels);
     return ST_OK;
 }
 
-/* ------------------------------------------------------------------------------------------ */
-/* Offline scope (placeholder)                                                                */
-/* ------------------------------------------------------------------------------------------ */
-
-COMMAND1(TC4SetOffLineScopeChannels, void *, channels)
-COMMAND1(TC4GetOffLineScopeChannels, void *, channels)
-PAIR1(TC4SetOffLineScopeControl, TC4GetOffLineScopeControl, unsigned int, control)
-COMMAND1(TC4SetOffLineScopeTriggerVariable, unsigned int, address)
-COMMAND1(TC4SetOffLineScopeTriggerLevel, double, level)
-COMMAND1(TC4SetOffLineScopeTimeSlice, unsigned int, time)
-COMMAND1(TC4SetOffLineScopeTimeFactor, unsigned int, time)
-COMMAND0(TC4SetOffLineScopeChannelFactors)
-VALUE1(TC4GetOffLineScopeNumOfValidSamples, unsigned int, 0)
-VALUE1(TC4GetOffLineScopeNumChannels, unsigned int, 0)
-VALUE1(TC4GetOffLineScopeStatus, unsigned int, 0)
-
-int TC4GetOffLineScopeValue(void *entry, unsigned int *numOfReads)
+int TC4GetOffLineScopeChannels(unsigned int *channels)
 {
-    (void)entry;
     OPEN();
-    *numOfReads = 0;
+    memcpy(channels, scope.channels, sizeof scope.channels);
+    return ST_OK;
+}
+
+int TC4SetOffLineScopeControl(unsigned int control)
+{
+    OPEN();
+    scope.control = control;
+    if ((control & SCOPE_START) != 0)
+        captureScope();
+    return ST_OK;
+}
+
+int TC4SetOffLineScopeTriggerVariable(unsigned int address) { OPEN(); scope.channels[SCOPE_CHANNELS] = address; return ST_OK; }
+int TC4SetOffLineScopeTriggerLevel(double level)            { OPEN(); scope.triggerLevel = level; return ST_OK; }
+int TC4SetOffLineScopeTimeSlice(unsigned int time)          { OPEN(); scope.timeSlice = time; return ST_OK; }
+int TC4SetOffLineScopeTimeFactor(unsigned int time)         { OPEN(); scope.timeFactor = time; return ST_OK; }
+
+VALUE1(TC4GetOffLineScopeControl, unsigned int, scope.control)
+COMMAND0(TC4SetOffLineScopeChannelFactors)
+VALUE1(TC4GetOffLineScopeNumOfValidSamples, unsigned int, scope.data.dataArraySize)
+VALUE1(TC4GetOffLineScopeNumChannels, unsigned int, scope.data.numberOfChannels)
+VALUE1(TC4GetOffLineScopeStatus, unsigned int, 0)   /* storing ongoing: never, a capture completes at once */
+
+int TC4GetOffLineScopeValue(struct scopeData *entry, unsigned int *numOfReads)
+{
+    OPEN();
+    *entry = scope.data;
+    *numOfReads = scope.data.numberOfChannels * scope.data.dataArraySize;
     return ST_OK;
 }
