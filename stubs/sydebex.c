@@ -25,6 +25,7 @@
 #include <math.h>
 #include <stdlib.h>
 #include <string.h>
+#include <time.h>
 
 /* Status codes (WrapperBase: dllStOk, dllStCommError, dllReadTimeout) */
 #define ST_OK          0
@@ -693,73 +694,288 @@ int MonC28x32GetMemBlockUInt16AtIndex(unsigned short *data, unsigned short index
 int MonC28x32GetMemBlockInt16AtIndex(short *pdata, unsigned short index)          { (void)index; OPEN(); *pdata = 0; return ST_OK; }
 
 /* ------------------------------------------------------------------------------------------ */
-/* Function generator and its curves in flash (placeholder)                                   */
+/* Function generator and its curves in flash                                                 */
 /* ------------------------------------------------------------------------------------------ */
 
-COMMAND1(TC4SetFnSeqHeader, void *, fnSeqHeader)
-COMMAND1(TC4GetFnSeqHeader, void *, fnSeqHeader)
-COMMAND1(TC4GetFnSeqHeaderOfActualCurve, void *, fnSeqHeader)
-COMMAND1(TC4SetFnSeqSettings, void *, fnSeq)
-COMMAND1(TC4GetFnSeqSettings, void *, fnSeq)
-COMMAND2(TC4SetFnBlockSettings, void *, fnBlock, unsigned int, type)
-COMMAND2(TC4GetFnBlockSettings, void *, fnBlock, unsigned int, type)
+/*
+ * The Set calls write a shadow buffer that the Get calls read. A store copies it into the flash
+ * place of its sequence number; a load copies a stored sequence back and makes it the active
+ * curve; a header read copies its header, header extension and EN50530 parameters. Flash actions
+ * finish at once: TC4GetFnSeqActionResult then reads FN_DONE, or FN_NO_SEQUENCE for a sequence
+ * that is not stored and at the end of the header list, which runs in store order. User data
+ * (time or AAP points) belong to the sequence stored or loaded last; a store leaves them empty
+ * for the caller to write unless it asks to copy them. The structures are the packed C# classes
+ * of FnSeqHeaderStruct.cs and FnSeq.cs, field for field.
+ */
+#define ST_DEVICE_ERROR  (-100)     /* the device refuses the request (WrapperBase: dllStDeviceError) */
+#define FN_DONE          0
+#define FN_FAULT         (-1)
+#define FN_NO_SEQUENCE   (-6)
+#define FN_SEQUENCES     100        /* sequence numbers 0 ... 99 */
+#define FN_BLOCKS        3          /* voltage, current, power */
+#define FN_POINTS        128        /* user data points per block */
+#define FN_CHUNK         8          /* points per user data read: the size of the library's arrays */
 
-int TC4SetFnSeqHeaderExtension(unsigned int headerExtensionVersion, void *fnSeqHeaderExtension, void *sasTechnologyParamsEN50530)
+#pragma pack(1)
+struct fnSeqHeader {
+    unsigned int totalSize, userDefSize, version, seqNumber;
+    char seqName[32];
+    unsigned int dateYear, dateMonth, dateDay, timeHour, timeMinute, timeSecond;
+    unsigned int sysNomVoltage, sysMaxCurrent, sysNomPower;
+    unsigned int headerExtensionVersion, headerExtensionSize;
+};
+
+struct fnSeqHeaderExtension {
+    unsigned int curveID48, curveID32, curveID16, curveID0;
+    unsigned char curveIDValid;
+    float nominalIrradiance, nominalTemperature, mppVoltage, mppCurrent;
+    float openCircuitVoltage, shortCircuitCurrent;
+    unsigned int mathModel, cellTechnology;
+    unsigned char mppValid;
+};
+
+struct sasTechnologyParams {
+    float ffv, ffi, cg, cv, cr, alpha, beta, nuL2H;
+    float reserved[10];
+};
+
+struct fnSeq {
+    unsigned int startTrigger, endAction;
+    double delay;
+    unsigned int repeat, enabledFnBlocks;
+    int generalEnable;
+};
+
+struct fnBlock {
+    unsigned int baseFunction;
+    double amplitude, offset, symmetry, frequency;
+    int bipolarAmplitude, rectifyAmplitude;
+    double expTimeConstant;
+    unsigned int numPeriods, userDefAmplitude, userDefTimePrescaler;
+    double userDefPeriodLength;
+    unsigned int userDefNumPoints, inactiveLevelType;
+    double inactiveLevel;
+    unsigned int aapInputType, aapInputFilterKoeff, aapFlags;
+    double aapInputScaling;
+};
+#pragma pack()
+
+/* One sequence: what a store keeps per sequence number. */
+struct fnCurve {
+    unsigned int stored;        /* store order, 0 while the place is empty */
+    struct fnSeqHeader header;
+    struct fnSeqHeaderExtension extension;
+    struct sasTechnologyParams technology;
+    struct fnSeq seq;
+    struct fnBlock block[FN_BLOCKS];
+    unsigned int numPoints[FN_BLOCKS];
+    int x[FN_BLOCKS][FN_POINTS];        /* time delta or AAP input */
+    int y[FN_BLOCKS][FN_POINTS];        /* amplitude */
+};
+
+static SETTING struct {
+    struct fnCurve shadow;
+    struct fnCurve active;      /* the sequence loaded last */
+    struct fnCurve flash[FN_SEQUENCES];
+    unsigned int stores;        /* counts the stores: the flash order */
+    unsigned int cursor;        /* store order of the header read last */
+    struct fnCurve *user;       /* the sequence stored or loaded last: where user data go */
+    unsigned int userPos[FN_BLOCKS];
+    int result;
+    unsigned int actual, loads;
+    double amplitudeRef[FN_BLOCKS], inputScalingRef[FN_BLOCKS];
+} fn;
+
+int TC4SetFnSeqHeader(struct fnSeqHeader *header)               { OPEN(); fn.shadow.header = *header; return ST_OK; }
+int TC4GetFnSeqHeader(struct fnSeqHeader *header)               { OPEN(); *header = fn.shadow.header; return ST_OK; }
+int TC4GetFnSeqHeaderOfActualCurve(struct fnSeqHeader *header)  { OPEN(); *header = fn.active.header; return ST_OK; }
+int TC4SetFnSeqSettings(struct fnSeq *seq)                      { OPEN(); fn.shadow.seq = *seq; return ST_OK; }
+int TC4GetFnSeqSettings(struct fnSeq *seq)                      { OPEN(); *seq = fn.shadow.seq; return ST_OK; }
+
+int TC4SetFnBlockSettings(struct fnBlock *block, unsigned int type)
 {
-    (void)headerExtensionVersion; (void)fnSeqHeaderExtension; (void)sasTechnologyParamsEN50530;
     OPEN();
+    if (type >= FN_BLOCKS)
+        return ST_DEVICE_ERROR;
+    fn.shadow.block[type] = *block;
     return ST_OK;
 }
 
-int TC4GetFnSeqHeaderExtension(unsigned int headerExtensionVersion, void *fnSeqHeaderExtension, void *sasTechnologyParamsEN50530)
+int TC4GetFnBlockSettings(struct fnBlock *block, unsigned int type)
 {
-    (void)headerExtensionVersion; (void)fnSeqHeaderExtension; (void)sasTechnologyParamsEN50530;
     OPEN();
+    if (type >= FN_BLOCKS)
+        return ST_DEVICE_ERROR;
+    *block = fn.shadow.block[type];
     return ST_OK;
 }
 
-int TC4GetFnSeqHeaderExtensionOfActualCurve(unsigned int headerExtensionVersion, void *fnSeqHeaderExtension, void *sasTechnologyParamsEN50530)
+int TC4SetFnSeqHeaderExtension(unsigned int headerExtensionVersion, struct fnSeqHeaderExtension *fnSeqHeaderExtension,
+                               struct sasTechnologyParams *sasTechnologyParamsEN50530)
 {
-    (void)headerExtensionVersion; (void)fnSeqHeaderExtension; (void)sasTechnologyParamsEN50530;
+    (void)headerExtensionVersion;
     OPEN();
+    fn.shadow.extension = *fnSeqHeaderExtension;
+    fn.shadow.technology = *sasTechnologyParamsEN50530;
     return ST_OK;
 }
 
-VALUE1(TC4GetFnSeqHeaderExtensionVersion, unsigned int, 0)
-VALUE1(TC4GetFnSeqHeaderExtensionVersionOfActualCurve, unsigned int, 0)
+int TC4GetFnSeqHeaderExtension(unsigned int headerExtensionVersion, struct fnSeqHeaderExtension *fnSeqHeaderExtension,
+                               struct sasTechnologyParams *sasTechnologyParamsEN50530)
+{
+    (void)headerExtensionVersion;
+    OPEN();
+    *fnSeqHeaderExtension = fn.shadow.extension;
+    *sasTechnologyParamsEN50530 = fn.shadow.technology;
+    return ST_OK;
+}
+
+int TC4GetFnSeqHeaderExtensionOfActualCurve(unsigned int headerExtensionVersion, struct fnSeqHeaderExtension *fnSeqHeaderExtension,
+                                            struct sasTechnologyParams *sasTechnologyParamsEN50530)
+{
+    (void)headerExtensionVersion;
+    OPEN();
+    *fnSeqHeaderExtension = fn.active.extension;
+    *sasTechnologyParamsEN50530 = fn.active.technology;
+    return ST_OK;
+}
+
+VALUE1(TC4GetFnSeqHeaderExtensionVersion, unsigned int, fn.shadow.header.headerExtensionVersion)
+VALUE1(TC4GetFnSeqHeaderExtensionVersionOfActualCurve, unsigned int, fn.active.header.headerExtensionVersion)
 VALUE1(TC4GetFnSeqHeaderExtensionVersionGenerator, unsigned int, 0)
-VALUE2(TC4GetFnSeqEnabledFnBlocks, unsigned int, 0, 0)
-VALUE1(TC4GetFnSeqActionResult, int, 0)
-VALUE1(TC4GetFnSeqLoadCounter, unsigned int, 0)
-VALUE1(TC4GetFnSeqActualSequenceNumber, unsigned int, 0)
-COMMAND1(TC4SetFnSeqActionLoad, unsigned int, seqNr)
-COMMAND2(TC4SetFnSeqActionStore, unsigned int, seqNr, int, copyUserData)
-COMMAND1(TC4SetFnSeqActionDelete, unsigned int, seqNr)
-COMMAND0(TC4SetFnSeqActionReadFirstHeader)
-COMMAND0(TC4SetFnSeqActionReadNextHeader)
-COMMAND0(TC4SetFnSeqActionDeleteAllFromFlash)
+VALUE2(TC4GetFnSeqEnabledFnBlocks, unsigned int, fn.active.seq.generalEnable, fn.active.seq.enabledFnBlocks)
+VALUE1(TC4GetFnSeqActionResult, int, fn.result)
+VALUE1(TC4GetFnSeqLoadCounter, unsigned int, fn.loads)
+VALUE1(TC4GetFnSeqActualSequenceNumber, unsigned int, fn.actual)
 
+static struct fnCurve *storedCurve(unsigned int seqNr)
+{
+    return seqNr < FN_SEQUENCES && fn.flash[seqNr].stored != 0 ? &fn.flash[seqNr] : NULL;
+}
+
+int TC4SetFnSeqActionLoad(unsigned int seqNr)
+{
+    struct fnCurve *curve;
+    unsigned int type;
+
+    OPEN();
+    curve = storedCurve(seqNr);
+    fn.result = curve != NULL ? FN_DONE : FN_NO_SEQUENCE;
+    if (curve == NULL)
+        return ST_OK;
+    fn.shadow = *curve;
+    fn.active = *curve;
+    fn.actual = seqNr;
+    fn.loads++;
+    fn.user = curve;
+    /* each block starts at its own amplitude and input scaling */
+    for (type = 0; type < FN_BLOCKS; type++) {
+        fn.amplitudeRef[type] = curve->block[type].amplitude;
+        fn.inputScalingRef[type] = curve->block[type].aapInputScaling;
+    }
+    return ST_OK;
+}
+
+int TC4SetFnSeqActionStore(unsigned int seqNr, int copyUserData)
+{
+    struct fnCurve *curve;
+
+    OPEN();
+    if (seqNr >= FN_SEQUENCES) {
+        fn.result = FN_FAULT;
+        return ST_OK;
+    }
+    curve = &fn.flash[seqNr];
+    if (copyUserData == 0 || fn.user == NULL) {
+        memset(curve->numPoints, 0, sizeof curve->numPoints);
+    } else if (fn.user != curve) {
+        memcpy(curve->numPoints, fn.user->numPoints, sizeof curve->numPoints);
+        memcpy(curve->x, fn.user->x, sizeof curve->x);
+        memcpy(curve->y, fn.user->y, sizeof curve->y);
+    }
+    curve->header = fn.shadow.header;
+    curve->header.seqNumber = seqNr;
+    curve->extension = fn.shadow.extension;
+    curve->technology = fn.shadow.technology;
+    curve->seq = fn.shadow.seq;
+    memcpy(curve->block, fn.shadow.block, sizeof curve->block);
+    curve->stored = ++fn.stores;
+    fn.user = curve;
+    fn.result = FN_DONE;
+    return ST_OK;
+}
+
+int TC4SetFnSeqActionDelete(unsigned int seqNr)
+{
+    struct fnCurve *curve;
+
+    OPEN();
+    curve = storedCurve(seqNr);
+    fn.result = curve != NULL ? FN_DONE : FN_NO_SEQUENCE;
+    if (curve != NULL)
+        memset(curve, 0, sizeof *curve);
+    return ST_OK;
+}
+
+int TC4SetFnSeqActionDeleteAllFromFlash(void)
+{
+    OPEN();
+    memset(fn.flash, 0, sizeof fn.flash);
+    fn.result = FN_DONE;
+    return ST_OK;
+}
+
+/* Reads the header part of the sequence stored next after the one read last. */
+int TC4SetFnSeqActionReadNextHeader(void)
+{
+    struct fnCurve *next = NULL;
+    unsigned int i;
+
+    OPEN();
+    for (i = 0; i < FN_SEQUENCES; i++)
+        if (fn.flash[i].stored > fn.cursor && (next == NULL || fn.flash[i].stored < next->stored))
+            next = &fn.flash[i];
+    fn.result = next != NULL ? FN_DONE : FN_NO_SEQUENCE;
+    if (next == NULL)
+        return ST_OK;
+    fn.cursor = next->stored;
+    fn.shadow.header = next->header;
+    fn.shadow.extension = next->extension;
+    fn.shadow.technology = next->technology;
+    return ST_OK;
+}
+
+int TC4SetFnSeqActionReadFirstHeader(void)
+{
+    OPEN();
+    fn.cursor = 0;
+    return TC4SetFnSeqActionReadNextHeader();
+}
+
+/* The actual amplitude and input scaling follow their references at once. */
 int TC4SetFnBlockAmplitudeAndInputScalingRef(unsigned int type, double amplitudeRef, double inputScalingRef)
 {
-    (void)type; (void)amplitudeRef; (void)inputScalingRef;
     OPEN();
+    if (type >= FN_BLOCKS)
+        return ST_DEVICE_ERROR;
+    fn.amplitudeRef[type] = amplitudeRef;
+    fn.inputScalingRef[type] = inputScalingRef;
     return ST_OK;
 }
 
 int TC4GetFnBlockAmplitudeAndInputScalingRef(unsigned int type, double *amplitudeRef, double *inputScalingRef)
 {
-    (void)type;
     OPEN();
-    *amplitudeRef = *inputScalingRef = 0;
+    if (type >= FN_BLOCKS)
+        return ST_DEVICE_ERROR;
+    *amplitudeRef = fn.amplitudeRef[type];
+    *inputScalingRef = fn.inputScalingRef[type];
     return ST_OK;
 }
 
 int TC4GetFnBlockAmplitudeAndInputScalingAct(unsigned int type, double *amplitudeAct, double *inputScalingAct)
 {
-    (void)type;
-    OPEN();
-    *amplitudeAct = *inputScalingAct = 0;
-    return ST_OK;
+    return TC4GetFnBlockAmplitudeAndInputScalingRef(type, amplitudeAct, inputScalingAct);
 }
 
 int TC4GetFnBlockCurveTransitionRampTimeAct(unsigned int type, double *rampTime)
@@ -770,36 +986,65 @@ int TC4GetFnBlockCurveTransitionRampTimeAct(unsigned int type, double *rampTime)
     return ST_OK;
 }
 
-COMMAND1(TC4SetFnBlockUserDataStartAddr, unsigned int, type)
+int TC4SetFnBlockUserDataStartAddr(unsigned int type)
+{
+    OPEN();
+    if (type >= FN_BLOCKS || fn.user == NULL)
+        return ST_DEVICE_ERROR;
+    fn.userPos[type] = 0;
+    return ST_OK;
+}
+
+/* Writes points at the block's position; the block then holds the points up to there. */
+static int writeUserData(unsigned int type, const int *x, const int *y, unsigned int writeSize)
+{
+    OPEN();
+    if (type >= FN_BLOCKS || fn.user == NULL || fn.userPos[type] + writeSize > FN_POINTS)
+        return ST_DEVICE_ERROR;
+    memcpy(&fn.user->x[type][fn.userPos[type]], x, writeSize * sizeof *x);
+    memcpy(&fn.user->y[type][fn.userPos[type]], y, writeSize * sizeof *y);
+    fn.userPos[type] += writeSize;
+    fn.user->numPoints[type] = fn.userPos[type];
+    return ST_OK;
+}
+
+/* Reads up to FN_CHUNK points from the block's position; with none left the device refuses. */
+static int readUserData(unsigned int type, int *x, int *y, unsigned int *readSize)
+{
+    OPEN();
+    if (type >= FN_BLOCKS || fn.user == NULL || fn.userPos[type] >= fn.user->numPoints[type])
+        return ST_DEVICE_ERROR;
+    *readSize = fn.user->numPoints[type] - fn.userPos[type];
+    if (*readSize > FN_CHUNK)
+        *readSize = FN_CHUNK;
+    memcpy(x, &fn.user->x[type][fn.userPos[type]], *readSize * sizeof *x);
+    memcpy(y, &fn.user->y[type][fn.userPos[type]], *readSize * sizeof *y);
+    fn.userPos[type] += *readSize;
+    return ST_OK;
+}
 
 int TC4SetNextUserTimeData(unsigned int type, unsigned int *timeDelta, int *amplitude, unsigned int maxAmplitude, unsigned int writeSize)
 {
-    (void)type; (void)timeDelta; (void)amplitude; (void)maxAmplitude; (void)writeSize;
-    OPEN();
-    return ST_OK;
+    (void)maxAmplitude;
+    return writeUserData(type, (const int *)timeDelta, amplitude, writeSize);
 }
 
 int TC4GetNextUserTimeData(unsigned int type, unsigned int *timeDelta, int *amplitude, unsigned int maxAmplitude, unsigned int *readSize)
 {
-    (void)type; (void)timeDelta; (void)amplitude; (void)maxAmplitude;
-    OPEN();
-    *readSize = 0;
-    return ST_OK;
+    (void)maxAmplitude;
+    return readUserData(type, (int *)timeDelta, amplitude, readSize);
 }
 
 int TC4SetNextUserAAPData(unsigned int type, int *input, int *amplitude, unsigned int maxAmplitude, unsigned int writeSize)
 {
-    (void)type; (void)input; (void)amplitude; (void)maxAmplitude; (void)writeSize;
-    OPEN();
-    return ST_OK;
+    (void)maxAmplitude;
+    return writeUserData(type, input, amplitude, writeSize);
 }
 
 int TC4GetNextUserAAPData(unsigned int type, int *input, int *amplitude, unsigned int maxAmplitude, unsigned int *readSize)
 {
-    (void)type; (void)input; (void)amplitude; (void)maxAmplitude;
-    OPEN();
-    *readSize = 0;
-    return ST_OK;
+    (void)maxAmplitude;
+    return readUserData(type, input, amplitude, readSize);
 }
 
 PAIR1(TC4SetFuncgenRampTime, TC4GetFuncgenRampTime, double, rampTime)
@@ -823,28 +1068,124 @@ int TC4GetFuncgenRampTimeAct(unsigned int rampSelector, double *remainingSeconds
 }
 
 /* ------------------------------------------------------------------------------------------ */
-/* Solar array simulation (SAS) (placeholder)                                                 */
+/* Solar array simulation (SAS)                                                               */
 /* ------------------------------------------------------------------------------------------ */
 
-PAIR2(TC4SetSASIrradianceRef, TC4GetSASIrradianceRef, double, irradianceRef, double, ramptimeRef)
-PAIR2(TC4SetSASTemperatureRef, TC4GetSASTemperatureRef, double, temperatureRef, double, ramptimeRef)
+/*
+ * Irradiance and temperature ramp linearly from their actual value to a new reference over the
+ * ramp time given with it; until a reference is given they hold the startup values. The actual
+ * MPP is the active curve's, its current scaled with the actual irradiance over the curve's
+ * nominal irradiance.
+ */
+#define SAS_IRRADIANCE   1000.0     /* W/m2 at startup */
+#define SAS_TEMPERATURE  25.0       /* deg C at startup */
+
+struct ramp {
+    int started;                /* 0 until a reference is given */
+    double from, to, time;
+    struct timespec start;
+};
+
+static SETTING struct ramp irradiance, temperature;
+
+/* The actual value and the remaining ramp time */
+static double rampAct(const struct ramp *r, double startup, double *remaining)
+{
+    struct timespec now;
+    double elapsed;
+
+    *remaining = 0;
+    if (!r->started)
+        return startup;
+    clock_gettime(CLOCK_MONOTONIC, &now);
+    elapsed = (now.tv_sec - r->start.tv_sec) + (now.tv_nsec - r->start.tv_nsec) / 1e9;
+    if (elapsed >= r->time)
+        return r->to;
+    *remaining = r->time - elapsed;
+    return r->from + (r->to - r->from) * elapsed / r->time;
+}
+
+static void rampStart(struct ramp *r, double startup, double ref, double time)
+{
+    double remaining;
+
+    r->from = rampAct(r, startup, &remaining);
+    r->to = ref;
+    r->time = time;
+    r->started = 1;
+    clock_gettime(CLOCK_MONOTONIC, &r->start);
+}
+
+/* A reference with its ramp time: Set starts the ramp, GetRef returns both, GetAct the ramp's state. */
+#define RAMP(set, getRef, getAct, r, startup) \
+    int set(double ref, double ramptimeRef) { OPEN(); rampStart(&r, startup, ref, ramptimeRef); return ST_OK; } \
+    int getRef(double *ref, double *ramptimeRef) \
+    { OPEN(); *ref = r.started ? r.to : startup; *ramptimeRef = r.time; return ST_OK; } \
+    int getAct(double *act, double *ramptimeAct) \
+    { OPEN(); *act = rampAct(&r, startup, ramptimeAct); return ST_OK; }
+
+RAMP(TC4SetSASIrradianceRef, TC4GetSASIrradianceRef, TC4GetSASIrradianceAct, irradiance, SAS_IRRADIANCE)
+RAMP(TC4SetSASTemperatureRef, TC4GetSASTemperatureRef, TC4GetSASTemperatureAct, temperature, SAS_TEMPERATURE)
 PAIR1(TC4SetSASMppEnergy, TC4GetSASMppEnergy, double, energy)
-VALUE2(TC4GetSASIrradianceAct, double, 0, 0)
-VALUE2(TC4GetSASTemperatureAct, double, 0, 0)
-VALUE3(TC4GetSASActualMPP, double, 0, 0, 0)
-VALUE1(TC4GetSASIsValidCalculatedCurveLoaded, unsigned int, 0)
+VALUE1(TC4GetSASIsValidCalculatedCurveLoaded, unsigned int, fn.active.extension.mathModel == 1 && fn.active.extension.mppValid)
 VALUE1(TC4GetSASMppEfficiency, double, 0)
-VALUE2(TC4GetOutputAndMPPEnergyAll, double, 0, 0)
+VALUE2(TC4GetOutputAndMPPEnergyAll, double, TC4SetOutputEnergy_.energy, TC4SetSASMppEnergy_.energy)
 COMMAND0(TC4SetSASMppEfficiencyMeasurementStart)
 COMMAND0(TC4SetSASFuncgenInterfaceEnabled)
 
-int TC4CreateSASCalculatedCurveIU(void *pCellTechnologyParams, void *pHeader, void *pHeaderExtension, void *pFnseq,
-                                  void *pFnblock, unsigned int MaxArraySize, double *pVoltageArray,
+int TC4GetSASActualMPP(double *mppVoltage, double *mppCurrent, double *mppPower)
+{
+    const struct fnSeqHeaderExtension *curve = &fn.active.extension;
+    double remaining;
+
+    OPEN();
+    *mppVoltage = *mppCurrent = 0;
+    if (curve->mppValid && curve->nominalIrradiance > 0) {
+        *mppVoltage = curve->mppVoltage;
+        *mppCurrent = curve->mppCurrent * rampAct(&irradiance, SAS_IRRADIANCE, &remaining) / curve->nominalIrradiance;
+    }
+    *mppPower = *mppVoltage * *mppCurrent;
+    return ST_OK;
+}
+
+/*
+ * The approximate model of EN 50530 from the open-circuit voltage Uoc, the short-circuit current
+ * Isc and the form factors FFv = Umpp/Uoc and FFi = Impp/Isc:
+ *   I(U) = Isc * (1 - Caq * (exp(U / (Cbq * Uoc)) - 1)),
+ *   Cbq = (FFv - 1) / ln(1 - FFi),  Caq = (1 - FFi) * exp(-FFv / Cbq).
+ * The points run evenly from 0 to Uoc and go into the current block as AAP data over the
+ * voltage; the sequence enables that block and the MPP is Uoc * FFv, Isc * FFi.
+ */
+int TC4CreateSASCalculatedCurveIU(struct sasTechnologyParams *pCellTechnologyParams, struct fnSeqHeader *pHeader,
+                                  struct fnSeqHeaderExtension *pHeaderExtension, struct fnSeq *pFnseq,
+                                  struct fnBlock *pFnblock, unsigned int MaxArraySize, double *pVoltageArray,
                                   double *pCurrentArray, int *error)
 {
-    (void)pCellTechnologyParams; (void)pHeader; (void)pHeaderExtension; (void)pFnseq; (void)pFnblock;
-    (void)MaxArraySize; (void)pVoltageArray; (void)pCurrentArray;
+    double ffv = pCellTechnologyParams->ffv, ffi = pCellTechnologyParams->ffi;
+    double uoc = pHeaderExtension->openCircuitVoltage, isc = pHeaderExtension->shortCircuitCurrent;
+    double cbq, caq;
+    unsigned int i;
+
+    (void)pHeader;
     OPEN();
+    if (ffv <= 0 || ffv >= 1 || ffi <= 0 || ffi >= 1 || uoc <= 0 || isc <= 0 || MaxArraySize < 2) {
+        *error = 1;
+        return ST_DEVICE_ERROR;
+    }
+    cbq = (ffv - 1) / log(1 - ffi);
+    caq = (1 - ffi) * exp(-ffv / cbq);
+    for (i = 0; i < MaxArraySize; i++) {
+        pVoltageArray[i] = uoc * i / (MaxArraySize - 1);
+        pCurrentArray[i] = fmax(0.0, isc * (1 - caq * (exp(pVoltageArray[i] / (cbq * uoc)) - 1)));
+    }
+    pFnblock->baseFunction = 4;                 /* user AAP data */
+    pFnblock->aapInputType = 0;                 /* over the voltage */
+    pFnblock->userDefNumPoints = MaxArraySize;
+    pFnseq->generalEnable = 1;
+    pFnseq->enabledFnBlocks = 1u << 1;          /* the current block */
+    pHeaderExtension->mppVoltage = (float)(uoc * ffv);
+    pHeaderExtension->mppCurrent = (float)(isc * ffi);
+    pHeaderExtension->mppValid = 1;
     *error = 0;
     return ST_OK;
 }
