@@ -19,8 +19,10 @@
  *   references into a resistive load (default 10 ohm): V = min(Vref, Iref*R, sqrt(Pref*R)),
  *   I = V/R, P = V*I. They are zero while it is off.
  * - Plain settings (a Set and its Get) are stored values; measurements the stand-in does not model
- *   read zero. The function generator, SAS, error history and offline scope sections are plain
- *   placeholders for now: settings are stored, reads give zero and structures are left as passed.
+ *   read zero. The error history and offline scope sections are plain placeholders for now:
+ *   settings are stored, reads give zero and structures are left as passed.
+ * - Function generator curves live in a simulated flash and the SAS follows the active curve; their
+ *   sections say how. A reset clears the flash.
  */
 #include <math.h>
 #include <stdlib.h>
