@@ -113,5 +113,37 @@ namespace SelvaTro.Tests
                 Stub.Reset();
             }
         }
+
+        [Fact]
+        public void TcLinErrorFlagsShowAsErrorStateOnEverySlotThatMapsThemToStates()
+        {
+            // Slot 4's family reports a TC-LIN unit's flags as state bits of its own instead.
+            Broker.Device[] slots = { Slot1, Broker.Device.DEVICE_2, Broker.Device.DEVICE_3, Broker.Device.DEVICE_5,
+                Broker.Device.DEVICE_6, Broker.Device.DEVICE_7 };
+            try
+            {
+                Broker.AllowTcLinConnect(true);
+                foreach (Broker.Device slot in slots)
+                {
+                    int port = (int)slot + 1;
+                    StubSlots.SetPorts(slot, 1u << (port - 1));
+                    StubSlots.SetDeviceType(slot, 160);
+                    Assert.Equal(0, Broker.ConnectSelvaTro(port, slot));
+                    StubSlots.Raise(slot, 0, 1);
+                    uint state = 0;
+                    Broker.GetInstance(slot).GetFunctionWrapper().TC4StateActSystem(ref state);
+                    Assert.True(12u == state, slot + " state " + state);
+                }
+            }
+            finally
+            {
+                Broker.AllowTcLinConnect(false);
+                foreach (Broker.Device slot in slots)
+                {
+                    Broker.DisConnectSelvaTro(slot);
+                    StubSlots.Reset(slot);
+                }
+            }
+        }
     }
 }

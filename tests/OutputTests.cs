@@ -106,28 +106,37 @@ namespace SelvaTro.Tests
         [Fact]
         public void OverCurrentQ1DelaysAreMillisecondsOf50MicrosecondTicksAndQ4DelaysPassUnchanged()
         {
-            Broker broker = Broker.GetInstance(Broker.Device.DEVICE_1);
+            // Every slot's wrapper family converts the Q1 delays itself.
+            Broker.DeviceList slots = Broker.GetDeviceList();
             try
             {
-                Assert.Equal(0, broker.ConnectSelvaTro(1));
-                WrapperBase wrapper = broker.GetFunctionWrapper();
-                double limit = 0, limitDelay = 0, warn = 0, warnDelay = 0;
-                uint limitTicks = 0, warnTicks = 0;
+                foreach (Broker.Device slot in slots)
+                {
+                    int port = (int)slot + 1;
+                    StubSlots.SetPorts(slot, 1u << (port - 1));
+                    Assert.Equal(0, Broker.ConnectSelvaTro(port, slot));
+                    WrapperBase wrapper = Broker.GetInstance(slot).GetFunctionWrapper();
+                    double limit = 0, limitDelay = 0, warn = 0, warnDelay = 0;
+                    uint limitTicks = 0, warnTicks = 0;
 
-                Assert.Equal(0, wrapper.TC4SetOverCurrentQ1Param(50.0, 10.0, 45.0, -1.0));
-                Assert.Equal(0, wrapper.TC4GetOvercurrentParam(ref limit, ref limitTicks, ref warn, ref warnTicks));
-                Assert.Equal(new[] { 200u, 0u }, new[] { limitTicks, warnTicks });
-                Assert.Equal(0, wrapper.TC4GetOverCurrentQ1Param(ref limit, ref limitDelay, ref warn, ref warnDelay));
-                Assert.Equal(new[] { 50.0, 10.0, 45.0, 0.0 }, new[] { limit, Math.Round(limitDelay, 9), warn, warnDelay });
+                    Assert.Equal(0, wrapper.TC4SetOverCurrentQ1Param(50.0, 10.0, 45.0, -1.0));
+                    Assert.Equal(0, wrapper.TC4GetOvercurrentParam(ref limit, ref limitTicks, ref warn, ref warnTicks));
+                    Assert.Equal(new[] { 200u, 0u }, new[] { limitTicks, warnTicks });
+                    Assert.Equal(0, wrapper.TC4GetOverCurrentQ1Param(ref limit, ref limitDelay, ref warn, ref warnDelay));
+                    Assert.Equal(new[] { 50.0, 10.0, 45.0, 0.0 }, new[] { limit, Math.Round(limitDelay, 9), warn, warnDelay });
 
-                Assert.Equal(0, wrapper.TC4SetOverCurrentQ4Param(30.0, 0.5, 25.0, 0.25));
-                Assert.Equal(0, wrapper.TC4GetOverCurrentQ4Param(ref limit, ref limitDelay, ref warn, ref warnDelay));
-                Assert.Equal(new[] { 30.0, 0.5, 25.0, 0.25 }, new[] { limit, limitDelay, warn, warnDelay });
+                    Assert.Equal(0, wrapper.TC4SetOverCurrentQ4Param(30.0, 0.5, 25.0, 0.25));
+                    Assert.Equal(0, wrapper.TC4GetOverCurrentQ4Param(ref limit, ref limitDelay, ref warn, ref warnDelay));
+                    Assert.Equal(new[] { 30.0, 0.5, 25.0, 0.25 }, new[] { limit, limitDelay, warn, warnDelay });
+                }
             }
             finally
             {
-                broker.DisConnectSelvaTro();
-                Stub.Reset();
+                foreach (Broker.Device slot in slots)
+                {
+                    Broker.DisConnectSelvaTro(slot);
+                    StubSlots.Reset(slot);
+                }
             }
         }
     }

@@ -32,15 +32,30 @@ namespace SelvaTro.Tests
     }
 
     /// <summary>
-    /// The ports and the reset of each slot's own stand-in copy (sydebex.dll, sydebex_2.dll ...).
+    /// The ports, device type, raised flags and reset of each slot's own stand-in copy
+    /// (sydebex.dll, sydebex_2.dll ...).
     /// </summary>
     internal static class StubSlots
     {
         private delegate int SetPortsCall(uint ports);
         private delegate int ResetCall();
+        private delegate int SetDeviceTypeCall(uint type);
+        private delegate int RaiseCall(ushort warnFlags, ushort errorFlags);
 
         private static readonly SetPortsCall[] s_setPorts = { Stub.SetPorts, SetPorts2, SetPorts3, SetPorts4, SetPorts5, SetPorts6, SetPorts7 };
         private static readonly ResetCall[] s_reset = { Stub.Reset, Reset2, Reset3, Reset4, Reset5, Reset6, Reset7 };
+        private static readonly SetDeviceTypeCall[] s_setDeviceType = { Stub.SetDeviceType, SetDeviceType2, SetDeviceType3, SetDeviceType4, SetDeviceType5, SetDeviceType6, SetDeviceType7 };
+        private static readonly RaiseCall[] s_raise = { Stub.Raise, Raise2, Raise3, Raise4, Raise5, Raise6, Raise7 };
+
+        public static int SetDeviceType(Broker.Device device, uint type)
+        {
+            return s_setDeviceType[(int)device](type);
+        }
+
+        public static int Raise(Broker.Device device, ushort warnFlags, ushort errorFlags)
+        {
+            return s_raise[(int)device](warnFlags, errorFlags);
+        }
 
         public static int SetPorts(Broker.Device device, uint ports)
         {
@@ -64,5 +79,17 @@ namespace SelvaTro.Tests
         [DllImport("sydebex_5.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset5();
         [DllImport("sydebex_6.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset6();
         [DllImport("sydebex_7.dll", EntryPoint = "StubReset", CallingConvention = CallingConvention.Cdecl)] private static extern int Reset7();
+        [DllImport("sydebex_2.dll", EntryPoint = "StubSetDeviceType", CallingConvention = CallingConvention.Cdecl)] private static extern int SetDeviceType2(uint type);
+        [DllImport("sydebex_3.dll", EntryPoint = "StubSetDeviceType", CallingConvention = CallingConvention.Cdecl)] private static extern int SetDeviceType3(uint type);
+        [DllImport("sydebex_4.dll", EntryPoint = "StubSetDeviceType", CallingConvention = CallingConvention.Cdecl)] private static extern int SetDeviceType4(uint type);
+        [DllImport("sydebex_5.dll", EntryPoint = "StubSetDeviceType", CallingConvention = CallingConvention.Cdecl)] private static extern int SetDeviceType5(uint type);
+        [DllImport("sydebex_6.dll", EntryPoint = "StubSetDeviceType", CallingConvention = CallingConvention.Cdecl)] private static extern int SetDeviceType6(uint type);
+        [DllImport("sydebex_7.dll", EntryPoint = "StubSetDeviceType", CallingConvention = CallingConvention.Cdecl)] private static extern int SetDeviceType7(uint type);
+        [DllImport("sydebex_2.dll", EntryPoint = "StubRaise", CallingConvention = CallingConvention.Cdecl)] private static extern int Raise2(ushort warnFlags, ushort errorFlags);
+        [DllImport("sydebex_3.dll", EntryPoint = "StubRaise", CallingConvention = CallingConvention.Cdecl)] private static extern int Raise3(ushort warnFlags, ushort errorFlags);
+        [DllImport("sydebex_4.dll", EntryPoint = "StubRaise", CallingConvention = CallingConvention.Cdecl)] private static extern int Raise4(ushort warnFlags, ushort errorFlags);
+        [DllImport("sydebex_5.dll", EntryPoint = "StubRaise", CallingConvention = CallingConvention.Cdecl)] private static extern int Raise5(ushort warnFlags, ushort errorFlags);
+        [DllImport("sydebex_6.dll", EntryPoint = "StubRaise", CallingConvention = CallingConvention.Cdecl)] private static extern int Raise6(ushort warnFlags, ushort errorFlags);
+        [DllImport("sydebex_7.dll", EntryPoint = "StubRaise", CallingConvention = CallingConvention.Cdecl)] private static extern int Raise7(ushort warnFlags, ushort errorFlags);
     }
 }
