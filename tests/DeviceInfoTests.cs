@@ -125,10 +125,8 @@ namespace SelvaTro.Tests
                 Broker.AllowTcLinConnect(true);
                 foreach (Broker.Device slot in slots)
                 {
-                    int port = (int)slot + 1;
-                    StubSlots.SetPorts(slot, 1u << (port - 1));
                     StubSlots.SetDeviceType(slot, 160);
-                    Assert.Equal(0, Broker.ConnectSelvaTro(port, slot));
+                    Assert.Equal(0, StubSlots.ConnectOnOwnPort(slot));
                     StubSlots.Raise(slot, 0, 1);
                     uint state = 0;
                     Broker.GetInstance(slot).GetFunctionWrapper().TC4StateActSystem(ref state);
@@ -140,8 +138,7 @@ namespace SelvaTro.Tests
                 Broker.AllowTcLinConnect(false);
                 foreach (Broker.Device slot in slots)
                 {
-                    Broker.DisConnectSelvaTro(slot);
-                    StubSlots.Reset(slot);
+                    StubSlots.DisconnectAndReset(slot);
                 }
             }
         }

@@ -112,9 +112,7 @@ namespace SelvaTro.Tests
             {
                 foreach (Broker.Device slot in slots)
                 {
-                    int port = (int)slot + 1;
-                    StubSlots.SetPorts(slot, 1u << (port - 1));
-                    Assert.Equal(0, Broker.ConnectSelvaTro(port, slot));
+                    Assert.Equal(0, StubSlots.ConnectOnOwnPort(slot));
                     WrapperBase wrapper = Broker.GetInstance(slot).GetFunctionWrapper();
                     double limit = 0, limitDelay = 0, warn = 0, warnDelay = 0;
                     uint limitTicks = 0, warnTicks = 0;
@@ -134,8 +132,7 @@ namespace SelvaTro.Tests
             {
                 foreach (Broker.Device slot in slots)
                 {
-                    Broker.DisConnectSelvaTro(slot);
-                    StubSlots.Reset(slot);
+                    StubSlots.DisconnectAndReset(slot);
                 }
             }
         }

@@ -16,8 +16,7 @@ namespace SelvaTro.Tests
                 foreach (Broker.Device slot in slots)
                 {
                     int port = (int)slot + 1;
-                    StubSlots.SetPorts(slot, 1u << (port - 1));
-                    Assert.Equal(0, Broker.ConnectSelvaTro(port, slot));
+                    Assert.Equal(0, StubSlots.ConnectOnOwnPort(slot));
                     WrapperBase wrapper = Broker.GetInstance(slot).GetFunctionWrapper();
                     Assert.Equal(0, wrapper.TC4SetVoltageRef(port));
                     Assert.Equal(0, wrapper.TC4SetCurrentRef(10.0));
@@ -46,8 +45,7 @@ namespace SelvaTro.Tests
             {
                 foreach (Broker.Device slot in slots)
                 {
-                    Broker.DisConnectSelvaTro(slot);
-                    StubSlots.Reset(slot);
+                    StubSlots.DisconnectAndReset(slot);
                 }
             }
         }

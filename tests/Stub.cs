@@ -62,6 +62,22 @@ namespace SelvaTro.Tests
             return s_setPorts[(int)device](ports);
         }
 
+        /// <summary>
+        /// Places slot N's device on COM port N alone and connects the slot there.
+        /// </summary>
+        public static int ConnectOnOwnPort(Broker.Device device)
+        {
+            int port = (int)device + 1;
+            SetPorts(device, 1u << (port - 1));
+            return Broker.ConnectSelvaTro(port, device);
+        }
+
+        public static void DisconnectAndReset(Broker.Device device)
+        {
+            Broker.DisConnectSelvaTro(device);
+            Reset(device);
+        }
+
         public static int Reset(Broker.Device device)
         {
             return s_reset[(int)device]();

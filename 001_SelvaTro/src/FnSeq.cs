@@ -185,7 +185,7 @@ namespace SelvaTro
         public double GetDefaultAmlitude()
         {
             double retVal;
-            Tuple<int, Broker> owner = s_owners.GetValue(this, b => Tuple.Create(-1, (Broker)null));
+            Tuple<int, Broker> owner = GetOwner();
 
             if (BaseFunction <= 2)
             {
@@ -217,9 +217,14 @@ namespace SelvaTro
             return retVal;
         }
 
+        private Tuple<int, Broker> GetOwner()
+        {
+            return s_owners.GetValue(this, b => Tuple.Create(-1, (Broker)null));
+        }
+
         public void SetBroker(Broker broker)
         {
-            int type = s_owners.GetValue(this, b => Tuple.Create(-1, (Broker)null)).Item1;
+            int type = GetOwner().Item1;
             s_owners.Remove(this);
             s_owners.Add(this, Tuple.Create(type, broker));
         }

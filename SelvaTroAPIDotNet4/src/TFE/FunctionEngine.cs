@@ -83,10 +83,8 @@ namespace CH.Regatron.HPPS.TFE
 
         public double GetSasTemperatureActual()
         {
-            double temperature = 0.0;
-            double rampTime = 0.0;
-            SelvaTroException.Check(m_broker.GetFunctionWrapper().TC4GetSASTemperatureAct(ref temperature, ref rampTime), "TC4GetSASTemperatureAct");
-            return temperature;
+            double rampTime;
+            return ReadSasTemperature(out rampTime);
         }
 
         /// <summary>
@@ -94,10 +92,17 @@ namespace CH.Regatron.HPPS.TFE
         /// </summary>
         public double GetSasTemperatureRampTimeRemaining()
         {
-            double temperature = 0.0;
-            double rampTime = 0.0;
-            SelvaTroException.Check(m_broker.GetFunctionWrapper().TC4GetSASTemperatureAct(ref temperature, ref rampTime), "TC4GetSASTemperatureAct");
+            double rampTime;
+            ReadSasTemperature(out rampTime);
             return rampTime;
+        }
+
+        private double ReadSasTemperature(out double rampTime)
+        {
+            double temperature = 0.0;
+            rampTime = 0.0;
+            SelvaTroException.Check(m_broker.GetFunctionWrapper().TC4GetSASTemperatureAct(ref temperature, ref rampTime), "TC4GetSASTemperatureAct");
+            return temperature;
         }
     }
 }
