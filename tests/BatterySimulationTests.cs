@@ -65,7 +65,7 @@ namespace SelvaTroAPI.Tests
         }
 
         [Fact]
-        public void LoadingTheSampleMakesItReady_ABrokenFileThrowsAndNamesTheFault()
+        public void LoadingTheSampleMakesItIdleWithoutScript_ABrokenFileThrowsAndNamesTheFault()
         {
             SelvaTroDevice device = new SelvaTroDevice();
             string broken = WriteFile("capacity_ah=two\n");
@@ -77,7 +77,7 @@ namespace SelvaTroAPI.Tests
 
                 simulation.LoadBatteryConfiguration(SampleConfiguration);
                 Assert.True(simulation.ReadyToRun);
-                Assert.Equal(new[] { State.Ready }, states.ToArray());
+                Assert.Equal(new[] { State.SimulationWithoutScript }, states.ToArray());
                 Assert.True(simulation.GetBatteryActualValues(out values));
                 Assert.Equal(2.0, values.MaximumCapacity);
                 Assert.Equal(0.8, values.StateOfCharge, 9);
@@ -107,6 +107,7 @@ namespace SelvaTroAPI.Tests
 
                 simulation.StartSimulation();
                 Assert.True(device.IsPowerOn());
+                Assert.False(simulation.ReadyToRun);
                 Thread.Sleep(350);
                 simulation.GetBatteryActualValues(out ActualBatteryValues values);
                 Assert.Equal(ActualBatteryValues.BatteryChargingState.Discharging, values.ChargingState);
@@ -132,7 +133,7 @@ namespace SelvaTroAPI.Tests
                 Assert.False(device.IsPowerOn());
                 Assert.True(simulation.ReadyToRun);
                 Assert.False(simulation.StopSimulation());
-                Assert.Equal(new[] { State.Ready, State.SimulationWithoutScript, State.Paused, State.SimulationWithoutScript, State.Ready }, states.ToArray());
+                Assert.Equal(new[] { State.SimulationWithoutScript, State.Running, State.Paused, State.Running, State.SimulationWithoutScript }, states.ToArray());
             }
             finally
             {
@@ -169,9 +170,10 @@ namespace SelvaTroAPI.Tests
                 Assert.False(simulation.IsSimulationActiv());
                 Assert.False(simulation.ScriptIsRunning);
                 Assert.False(device.IsPowerOn());
+                Assert.True(simulation.ReadyToRun);
                 simulation.GetBatteryActualValues(out ActualBatteryValues values);
                 Assert.InRange(values.StateOfCharge, 0.499, 0.5);
-                Assert.Equal(new[] { State.Ready, State.SimulationWithScript, State.Ready }, states.ToArray());
+                Assert.Equal(new[] { State.SimulationWithoutScript, State.SimulationWithScript, State.Running, State.SimulationWithScript }, states.ToArray());
             }
             finally
             {
@@ -193,7 +195,7 @@ namespace SelvaTroAPI.Tests
 
                 BatterySimulationStateException ex = Assert.Throws<BatterySimulationStateException>(() => simulation.StartSimulation());
                 Assert.Equal(State.NoConfiguration, ex.ActualSimulationState);
-                Assert.Equal(State.SimulationWithoutScript, ex.DesiredSimulationState);
+                Assert.Equal(State.Running, ex.DesiredSimulationState);
                 Assert.False(device.IsPowerOn());
             }
             finally

@@ -261,7 +261,8 @@ namespace SelvaTroAPIDotNet4WPFExample.BatterySimulation
         #region Simulationstuff
 
         /// <summary>
-        /// The timer is stopped in both running simulation states and started in every other state.
+        /// The timer is stopped in both idle simulation states (loaded, without or with a script)
+        /// and started in every other state.
         /// </summary>
         private void SimulationStateChangedDelegate(StateMachine.BatterySimulationState simulationState)
         {

@@ -76,11 +76,11 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
         }
 
         /// <summary>
-        /// A configuration is loaded and the simulation is not running.
+        /// A configuration is loaded and the simulation is neither running nor paused.
         /// </summary>
         public bool ReadyToRun
         {
-            get { return StateMachine.BatterySimulationState.Ready == m_stateMachine.GetState(); }
+            get { return m_stateMachine.IsIdle(); }
         }
 
         public bool ScriptIsRunning { get; private set; }
@@ -190,7 +190,8 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
         /// <summary>
         /// Loads a script that the next start runs: one command per line, "wait &lt;seconds&gt;",
         /// "soc &lt;fraction&gt;" or "stop"; '#' comment lines and blank lines are skipped. False for
-        /// an empty path; an invalid script throws.
+        /// an empty path; an invalid script throws. With a configuration loaded, the simulation is
+        /// then in SimulationWithScript.
         /// </summary>
         public bool LoadCustomScript(string path)
         {
@@ -202,16 +203,19 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
             {
                 try
                 {
-                    if (IsSimulationActiv())
-                    {
-                        throw new BatterySimulationStateException(m_stateMachine.GetState(), StateMachine.BatterySimulationState.Ready);
-                    }
-                    m_script = ReadScript(path);
+                    List<ScriptCommand> script = ReadScript(path);
+
+                    m_stateMachine.LoadScript();
+                    m_script = script;
                 }
                 catch (Exception ex)
                 {
                     m_lastError = ex.Message;
                     throw;
+                }
+                if (m_stateMachine.IsIdle())
+                {
+                    RaiseSimulationStateChanged();
                 }
             }
             return true;
@@ -261,7 +265,7 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
         {
             lock (m_lock)
             {
-                m_stateMachine.CheckReady(StateMachine.BatterySimulationState.Ready);
+                m_stateMachine.CheckReady(m_stateMachine.IdleState());
                 if (stateOfCharge < 0.0 || stateOfCharge > 1.0)
                 {
                     throw new ArgumentOutOfRangeException("stateOfCharge", stateOfCharge, "The state of charge is a fraction 0..1");
@@ -278,10 +282,7 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
         {
             lock (m_lock)
             {
-                bool withScript = (null != m_script);
-
-                m_stateMachine.CheckReady(withScript ? StateMachine.BatterySimulationState.SimulationWithScript
-                                                     : StateMachine.BatterySimulationState.SimulationWithoutScript);
+                m_stateMachine.CheckReady(StateMachine.BatterySimulationState.Running);
                 if (!m_device.GetBroker().GetDeviceInfo().IsValidBATSimOptionInstalled())
                 {
                     throw new InvalidOperationException("BatSim option is not installed");
@@ -293,8 +294,8 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
                 SetVoltageReference(0.0);
                 m_device.SetPowerOn();
 
-                m_stateMachine.Start(withScript);
-                ScriptIsRunning = withScript;
+                m_stateMachine.Start();
+                ScriptIsRunning = (null != m_script);
                 m_scriptIndex = 0;
                 m_waitRemaining = 0.0;
                 m_stepWatch.Restart();
@@ -482,8 +483,6 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
             {
                 // Out of commands: the simulation goes on without the script.
                 ScriptIsRunning = false;
-                m_stateMachine.EndScript();
-                RaiseSimulationStateChanged();
             }
             return true;
         }

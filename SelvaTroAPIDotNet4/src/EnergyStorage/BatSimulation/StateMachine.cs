@@ -3,20 +3,22 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
     /// <summary>
     /// The states of a battery simulation and the transitions between them. A transition that the
     /// present state does not allow throws <see cref="BatterySimulationStateException"/>.
+    /// SimulationWithoutScript and SimulationWithScript are the idle states of a loaded
+    /// configuration: the mode the next run starts in, without or with the loaded script.
     /// </summary>
     public class StateMachine
     {
         public enum BatterySimulationState
         {
             NoConfiguration,
-            Ready,
             SimulationWithoutScript,
             SimulationWithScript,
+            Running,
             Paused
         }
 
         private BatterySimulationState m_state;
-        private BatterySimulationState m_pausedState;
+        private bool m_scriptLoaded;
 
         internal StateMachine()
         {
@@ -30,39 +32,69 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
 
         internal bool IsRunning()
         {
+            return BatterySimulationState.Running == m_state;
+        }
+
+        internal bool IsIdle()
+        {
             return BatterySimulationState.SimulationWithoutScript == m_state ||
                    BatterySimulationState.SimulationWithScript == m_state;
         }
 
         /// <summary>
-        /// A configuration was loaded: from no configuration or ready to ready.
+        /// The idle state that matches whether a script is loaded.
         /// </summary>
-        internal void Configure()
+        internal BatterySimulationState IdleState()
         {
-            if (BatterySimulationState.NoConfiguration != m_state && BatterySimulationState.Ready != m_state)
-            {
-                throw new BatterySimulationStateException(m_state, BatterySimulationState.Ready);
-            }
-            m_state = BatterySimulationState.Ready;
+            return m_scriptLoaded ? BatterySimulationState.SimulationWithScript
+                                  : BatterySimulationState.SimulationWithoutScript;
         }
 
         /// <summary>
-        /// Throws unless ready; desiredState names the state the caller is after.
+        /// A configuration was loaded: from no configuration or an idle state to the idle state
+        /// that matches the loaded script.
+        /// </summary>
+        internal void Configure()
+        {
+            if (BatterySimulationState.NoConfiguration != m_state && !IsIdle())
+            {
+                throw new BatterySimulationStateException(m_state, IdleState());
+            }
+            m_state = IdleState();
+        }
+
+        /// <summary>
+        /// A script was loaded: allowed while neither running nor paused; from an idle state to
+        /// SimulationWithScript.
+        /// </summary>
+        internal void LoadScript()
+        {
+            if (BatterySimulationState.NoConfiguration != m_state && !IsIdle())
+            {
+                throw new BatterySimulationStateException(m_state, BatterySimulationState.SimulationWithScript);
+            }
+            m_scriptLoaded = true;
+            if (IsIdle())
+            {
+                m_state = BatterySimulationState.SimulationWithScript;
+            }
+        }
+
+        /// <summary>
+        /// Throws unless idle; desiredState names the state the caller is after.
         /// </summary>
         internal void CheckReady(BatterySimulationState desiredState)
         {
-            if (BatterySimulationState.Ready != m_state)
+            if (!IsIdle())
             {
                 throw new BatterySimulationStateException(m_state, desiredState);
             }
         }
 
-        internal void Start(bool withScript)
+        internal void Start()
         {
-            BatterySimulationState desiredState = withScript ? BatterySimulationState.SimulationWithScript
-                                                             : BatterySimulationState.SimulationWithoutScript;
-            CheckReady(desiredState);
-            m_state = desiredState;
+            CheckReady(BatterySimulationState.Running);
+            m_state = BatterySimulationState.Running;
         }
 
         internal void Pause()
@@ -71,7 +103,6 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
             {
                 throw new BatterySimulationStateException(m_state, BatterySimulationState.Paused);
             }
-            m_pausedState = m_state;
             m_state = BatterySimulationState.Paused;
         }
 
@@ -79,21 +110,14 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
         {
             if (BatterySimulationState.Paused != m_state)
             {
-                throw new BatterySimulationStateException(m_state, BatterySimulationState.SimulationWithoutScript);
+                throw new BatterySimulationStateException(m_state, BatterySimulationState.Running);
             }
-            m_state = m_pausedState;
+            m_state = BatterySimulationState.Running;
         }
 
         /// <summary>
-        /// The script ran out of commands; the simulation goes on without it.
-        /// </summary>
-        internal void EndScript()
-        {
-            m_state = BatterySimulationState.SimulationWithoutScript;
-        }
-
-        /// <summary>
-        /// Back to ready from a running or paused simulation; false in any other state.
+        /// Back to the idle state of the loaded script from a running or paused simulation; false
+        /// in any other state.
         /// </summary>
         internal bool Stop()
         {
@@ -101,7 +125,7 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
             {
                 return false;
             }
-            m_state = BatterySimulationState.Ready;
+            m_state = IdleState();
             return true;
         }
     }
