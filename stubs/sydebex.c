@@ -6,7 +6,8 @@
  * prototype of the C# declaration (cdecl, int status, pointers for ref/out and arrays), and
  * answers as one simulated device would. The build compiles it into a Linux shared object and
  * copies it to sydebex.dll (slot 1) and sydebex_2.dll ... sydebex_7.dll (slots 2-7); each copy is
- * loaded once and keeps its own globals, so each file is one device with its own state.
+ * loaded once and keeps its own globals, so each file is one device with its own state. It is
+ * linked with -Bsymbolic, so that a copy's calls to its own exports stay inside that copy.
  *
  * - Devices answer on the COM ports listed in SYDEBEX_STUB_PORTS (e.g. "1,3"; default "1").
  *   DllSearchDevice opens the first one in range; until then, and after DllClose, every device
@@ -21,7 +22,8 @@
  * - Plain settings (a Set and its Get) are stored values; measurements the stand-in does not model
  *   read zero.
  * - Function generator curves live in a simulated flash and the SAS follows the active curve; their
- *   sections say how. A reset clears the flash.
+ *   sections say how. A reset clears the flash. Setting the SAS references and reading their
+ *   actual values or the actual MPP need the SAS option (bit 2), installed or in evaluation.
  * - Errors: every error raised by the test-only call is recorded in the flash error history; the
  *   error and warning trees give the raised flags until TC4ClearError.
  * - Offline scope: a capture started with control bit 0 completes at once with the actual values.
@@ -1089,6 +1091,11 @@ int TC4GetFuncgenRampTimeAct(unsigned int rampSelector, double *remainingSeconds
  */
 #define SAS_IRRADIANCE   1000.0     /* W/m2 at startup */
 #define SAS_TEMPERATURE  25.0       /* deg C at startup */
+#define SAS_OPTION       0x04       /* SAS control, option bit 2 */
+
+/* Setting the SAS references and reading their actual values or the actual MPP need the SAS
+   option, installed or in evaluation. */
+#define SAS() do { OPEN(); if (((dev.installed | dev.evaluation) & SAS_OPTION) == 0) return ST_DEVICE_ERROR; } while (0)
 
 struct ramp {
     int started;                /* 0 until a reference is given */
@@ -1128,11 +1135,11 @@ static void rampStart(struct ramp *r, double startup, double ref, double time)
 
 /* A reference with its ramp time: Set starts the ramp, GetRef returns both, GetAct the ramp's state. */
 #define RAMP(set, getRef, getAct, r, startup) \
-    int set(double ref, double ramptimeRef) { OPEN(); rampStart(&r, startup, ref, ramptimeRef); return ST_OK; } \
+    int set(double ref, double ramptimeRef) { SAS(); rampStart(&r, startup, ref, ramptimeRef); return ST_OK; } \
     int getRef(double *ref, double *ramptimeRef) \
     { OPEN(); *ref = r.started ? r.to : startup; *ramptimeRef = r.time; return ST_OK; } \
     int getAct(double *act, double *ramptimeAct) \
-    { OPEN(); *act = rampAct(&r, startup, ramptimeAct); return ST_OK; }
+    { SAS(); *act = rampAct(&r, startup, ramptimeAct); return ST_OK; }
 
 RAMP(TC4SetSASIrradianceRef, TC4GetSASIrradianceRef, TC4GetSASIrradianceAct, irradiance, SAS_IRRADIANCE)
 RAMP(TC4SetSASTemperatureRef, TC4GetSASTemperatureRef, TC4GetSASTemperatureAct, temperature, SAS_TEMPERATURE)
@@ -1148,7 +1155,7 @@ int TC4GetSASActualMPP(double *mppVoltage, double *mppCurrent, double *mppPower)
     const struct fnSeqHeaderExtension *curve = &fn.active.extension;
     double remaining;
 
-    OPEN();
+    SAS();
     *mppVoltage = *mppCurrent = 0;
     if (curve->mppValid && curve->nominalIrradiance > 0) {
         *mppVoltage = curve->mppVoltage;

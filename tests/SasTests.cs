@@ -12,10 +12,16 @@ namespace SelvaTro.Tests
             Broker broker = Broker.GetInstance(Broker.Device.DEVICE_1);
             try
             {
+                // Without the SAS option the device refuses the SAS calls.
+                Stub.SetOptions(1, 0);
+                Assert.Equal(0, broker.ConnectSelvaTro(1));
+                WrapperBase wrapper = broker.GetFunctionWrapper();
+                Assert.NotEqual(0, wrapper.TC4SetSASIrradianceRef(500, 10));
+                broker.DisConnectSelvaTro();
+
                 Broker.SetInstanceBehavior(Broker.InstanceBehavior.SASCONTROL);
                 Stub.SetOptions(1 | 4, 0);
                 Assert.Equal(0, broker.ConnectSelvaTro(1));
-                WrapperBase wrapper = broker.GetFunctionWrapper();
                 FunctionWrapper_TCLIN_TC tclin = broker.GetFunctionWrapper_TCLIN_TC();
                 SASTechnologyParamsEN50530 technology = new SASTechnologyParamsEN50530 { FFv = 0.8f, FFi = 0.9f };
                 FuncGenCTR4 curve = new FuncGenCTR4(broker);

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using SelvaTro;
 using Xunit;
 
@@ -12,7 +13,7 @@ namespace SelvaTro.Tests
             Broker.DeviceList slots = Broker.GetDeviceList();
             try
             {
-                // Slot N's device sits on port N and gets N volts.
+                // Slot N's device sits on port N, gets N volts and stores curve N.
                 foreach (Broker.Device slot in slots)
                 {
                     int port = (int)slot + 1;
@@ -21,6 +22,7 @@ namespace SelvaTro.Tests
                     Assert.Equal(0, wrapper.TC4SetVoltageRef(port));
                     Assert.Equal(0, wrapper.TC4SetCurrentRef(10.0));
                     Assert.Equal(0, wrapper.TC4SetPowerON());
+                    Assert.Equal(0, Broker.GetInstance(slot).GetFuncGenCTR4().SaveFuncGenData((uint)port, new FuncGenCTR4(Broker.GetInstance(slot))));
                 }
                 foreach (Broker.Device slot in slots)
                 {
@@ -39,6 +41,9 @@ namespace SelvaTro.Tests
                     Assert.Equal(0, wrapper.TC4SetPowerOFF());
                     Assert.Equal(0, wrapper.TC4GetVoltageAct(ref voltage));
                     Assert.Equal(0.0, voltage);
+                    FnSeqHeaderStructList curves = broker.GetFnSeqHeaderStructList();
+                    Assert.Equal(0, curves.ReadAllHeaders());
+                    Assert.Equal(new[] { (uint)slot + 1 }, curves.Select(h => h.GetFnSeqHeader().SeqNumber).ToArray());
                 }
             }
             finally
