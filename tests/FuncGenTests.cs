@@ -103,9 +103,12 @@ namespace SelvaTro.Tests
             {
                 FuncGenCTR4 funcGen = broker.GetFuncGenCTR4();
                 FuncGenCTR4 source = Ramp(broker, "source");
+                source.m_Voltage.m_fnBlock.UserDefAmplitude = 200;
                 FuncGenCTR4 copy = source.GetCopy();
                 Assert.NotSame(source.m_Voltage.fnBlockUserTimeData, copy.m_Voltage.fnBlockUserTimeData);
                 Assert.Equal(0, funcGen.SaveFuncGenData(1, copy));
+                // The copied block keeps its type: voltage, so the default amplitude is in volt increments.
+                Assert.Equal(200 * broker.GetDeviceInfo().GetSystemVoltageInc(), funcGen.m_Voltage.m_fnBlock.GetDefaultAmlitude());
                 Assert.Equal(0, funcGen.SaveFuncGenData(2, source));
                 Assert.Equal(0, new FuncGenCTR4(broker).LoadFuncGenData(1));
 

@@ -62,8 +62,9 @@ namespace SelvaTro
     }
 
     /// <summary>
-    /// The fields up to AAPInputScaling form the marshalled block. The block's type and broker are
-    /// kept outside the instance, in s_owners, so the marshaller sees nothing else.
+    /// The fields up to AAPInputScaling form the marshalled block. m_type comes after them, so it
+    /// must stay last; the broker is kept outside the instance, in s_brokers, because the
+    /// marshaller refuses a class reference.
     /// </summary>
     [Serializable]
     [StructLayout(LayoutKind.Sequential, Pack = 1)]
@@ -89,12 +90,12 @@ namespace SelvaTro
         public UInt32 AAPFlags;
         public double AAPInputScaling;
 
+        private int m_type;
         /// <summary>
-        /// Type and broker of each block. Neither is serialized: after a block is deserialized,
-        /// SetBroker must be called before GetDefaultAmlitude can use the broker, and the type is
-        /// then unknown (-1).
+        /// The broker of each block. It is not serialized. After a block is deserialized, SetBroker
+        /// must be called before GetDefaultAmlitude can use the broker.
         /// </summary>
-        private static readonly ConditionalWeakTable<FnBlock, Tuple<int, Broker>> s_owners = new ConditionalWeakTable<FnBlock, Tuple<int, Broker>>();
+        private static readonly ConditionalWeakTable<FnBlock, Broker> s_brokers = new ConditionalWeakTable<FnBlock, Broker>();
 
         public FnBlock(int type, Broker broker)
         {
@@ -120,7 +121,8 @@ namespace SelvaTro
             AAPFlags = 0;
             AAPInputScaling = 1;
 
-            s_owners.Add(this, Tuple.Create(type, broker));
+            m_type = type;
+            s_brokers.Add(this, broker);
         }
 
         public virtual string ToString(            
@@ -179,13 +181,14 @@ namespace SelvaTro
 
         /// <summary>
         /// Base functions 0 to 2 report Amplitude directly. Functions 3 and 4 scale the integer
-        /// UserDefAmplitude by the device increment that matches the block's type: 0 for voltage, 1 for
+        /// UserDefAmplitude by the device increment that matches m_type: 0 for voltage, 1 for
         /// current, 2 for power. Any other value gives 0.
         /// </summary>
         public double GetDefaultAmlitude()
         {
             double retVal;
-            Tuple<int, Broker> owner = GetOwner();
+            Broker broker;
+            s_brokers.TryGetValue(this, out broker);
 
             if (BaseFunction <= 2)
             {
@@ -193,16 +196,16 @@ namespace SelvaTro
             }
             else if (BaseFunction <= 4)
             {
-                switch (owner.Item1)
+                switch (m_type)
                 {
                     case 0:
-                        retVal = UserDefAmplitude * owner.Item2.GetDeviceInfo().GetSystemVoltageInc();
+                        retVal = UserDefAmplitude * broker.GetDeviceInfo().GetSystemVoltageInc();
                         break;
                     case 1:
-                        retVal = UserDefAmplitude * owner.Item2.GetDeviceInfo().GetSystemCurrentInc();
+                        retVal = UserDefAmplitude * broker.GetDeviceInfo().GetSystemCurrentInc();
                         break;
                     case 2:
-                        retVal = UserDefAmplitude * owner.Item2.GetDeviceInfo().GetSystemPowerInc();
+                        retVal = UserDefAmplitude * broker.GetDeviceInfo().GetSystemPowerInc();
                         break;
                     default:
                         retVal = 0;
@@ -217,16 +220,10 @@ namespace SelvaTro
             return retVal;
         }
 
-        private Tuple<int, Broker> GetOwner()
-        {
-            return s_owners.GetValue(this, b => Tuple.Create(-1, (Broker)null));
-        }
-
         public void SetBroker(Broker broker)
         {
-            int type = GetOwner().Item1;
-            s_owners.Remove(this);
-            s_owners.Add(this, Tuple.Create(type, broker));
+            s_brokers.Remove(this);
+            s_brokers.Add(this, broker);
         }
     }
 
