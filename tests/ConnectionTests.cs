@@ -107,6 +107,10 @@ namespace SelvaTro.Tests
                 Assert.Equal(3, Assert.Single(search.GetAvailableSelvaTroList()).m_ComPort);
                 Assert.Equal(0, search.SearchFirstDevice());
                 Assert.Equal(1, Assert.Single(search.GetAvailableSelvaTroList()).m_ComPort);
+                // Each entry names the slot that searched.
+                ConnectControl searchSlot2 = Broker.GetInstance(Broker.Device.DEVICE_2).GetConnectControl();
+                Assert.Equal(0, searchSlot2.SearchFirstDevice());
+                Assert.Equal(Broker.Device.DEVICE_2, Assert.Single(searchSlot2.GetAvailableSelvaTroList()).m_device);
 
                 // An abort outside a search does not stop the next one.
                 Assert.Equal(0, search.AbortSearchDevice());

@@ -139,6 +139,7 @@ namespace SelvaTro
                 {
                     selvaTroConnectInfo = new SelvaTroConnectInfo();
                     selvaTroConnectInfo.m_ComPort = portFound;
+                    selvaTroConnectInfo.m_device = m_broker.GetDeviceEnum();
                     // A port whose device details fail to load is skipped, not counted, but the
                     // scan still moves past it.
                     rt = m_broker.GetDeviceInfo().Init();
