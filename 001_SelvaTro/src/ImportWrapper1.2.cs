@@ -91,13 +91,13 @@ namespace SelvaTro
         public override int TC4StateActSystem(ref uint state)
         {
             // Locks on this instance so that concurrent callers do not interleave the three flag
-            // queries of the 38/39 branch with other locked calls.
+            // queries of the TC-LIN branch with other locked calls.
             System.Threading.Monitor.Enter(this);
             try
             {
                 ushort lastCode1 = 0, lastCode2 = 0, lastCode3 = 0;
                 int status = -1, status1, status2, status3;
-                // The controller-40/42 family reports the system state natively. The 38/39 family
+                // The controller-40/42 family reports the system state natively. The TC-LIN units
                 // has no such call, so a state is built from its warning, error and CAN error flag
                 // words. Any other device type returns -1 and leaves 'state' unchanged.
                 switch (m_broker.GetDeviceInfo().GetDeviceType())

@@ -102,7 +102,7 @@ namespace SelvaTro
 
         /// <summary>
         /// The device type decides how the state is obtained. Ctr40 and Ctr42 ask the native
-        /// library directly. CtrSol4 and PV4 build the state from flag reads. Any other type
+        /// library directly. TC-LIN units build the state from flag reads. Any other type
         /// returns uint.MaxValue, which is -1 once cast to int.
         /// </summary>
         public override int TC4StateActSystem(ref uint state)
@@ -125,8 +125,8 @@ namespace SelvaTro
                 }
                 else if (this.m_broker.GetDeviceInfo().GetDeviceType() == SelvaTro.DeviceInfo.DeviceType.DevTypeTcLinC || this.m_broker.GetDeviceInfo().GetDeviceType() == SelvaTro.DeviceInfo.DeviceType.DevTypeTcLinCTR2)
                 {
-                    // The base state is 4. A warning raises it to 0xA. The CAN check runs last, so
-                    // a CAN error overrides a warning with 0xC.
+                    // The base state is 4. A warning raises it to 0xA. An error flag or a CAN error
+                    // gives 0xC; those checks run last, so they override a warning.
                     state = 4;
 
                     //

@@ -130,7 +130,7 @@ namespace SelvaTro
 
         /// <summary>
         /// Builds one system state value. The lock on this instance serialises concurrent callers,
-        /// so the three flag reads of the Ctr20/22 path are not interleaved with another status
+        /// so the three flag reads of the TC-LIN path are not interleaved with another status
         /// query.
         /// </summary>
         public override int TC4StateActSystem(ref uint state)
@@ -147,7 +147,7 @@ namespace SelvaTro
                 int ret010;
                 int retCAN;
 
-                // Ctr40/42 devices report the state directly. Ctr20/22 devices derive it from
+                // Ctr40/42 devices report the state directly. TC-LIN units derive it from
                 // warning, error and CAN flags. Any other type returns -1 with state untouched.
                 switch (m_broker.GetDeviceInfo().GetDeviceType())
                 {

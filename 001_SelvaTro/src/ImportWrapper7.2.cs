@@ -117,9 +117,9 @@ public abstract partial class ImportWrapper7 : WrapperBase {
 
                 case DeviceInfo.DeviceType.DevTypeTcLinC:
                 case DeviceInfo.DeviceType.DevTypeTcLinCTR2:
-                    // The state starts at running. Warning flags lower it to warn, and CAN error
-                    // flags lower it to error. Because the CAN check comes last, error wins over
-                    // warn.
+                    // The state starts at running. Warning flags lower it to warn, and error or CAN
+                    // error flags lower it to error (0xC). Because those checks come last, error
+                    // wins over warn.
                     state = (uint)TCLINCState.TCLINC_STATE_SYSTEMRUN;
                     ret = TCLINCGetWarnFlags(ref warnFlags);
                     if (warnFlags > 0)
