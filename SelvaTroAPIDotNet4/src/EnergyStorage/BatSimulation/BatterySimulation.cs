@@ -90,7 +90,7 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
         /// </summary>
         public bool IsSimulationActiv()
         {
-            return m_stateMachine.IsRunning() || StateMachine.BatterySimulationState.Paused == m_stateMachine.GetState();
+            return m_stateMachine.IsActive();
         }
 
         /// <summary>

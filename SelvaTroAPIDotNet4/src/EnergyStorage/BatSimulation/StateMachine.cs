@@ -35,6 +35,14 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
             return BatterySimulationState.Running == m_state;
         }
 
+        /// <summary>
+        /// Running or paused.
+        /// </summary>
+        internal bool IsActive()
+        {
+            return IsRunning() || BatterySimulationState.Paused == m_state;
+        }
+
         internal bool IsIdle()
         {
             return BatterySimulationState.SimulationWithoutScript == m_state ||
@@ -56,7 +64,7 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
         /// </summary>
         internal void Configure()
         {
-            if (BatterySimulationState.NoConfiguration != m_state && !IsIdle())
+            if (IsActive())
             {
                 throw new BatterySimulationStateException(m_state, IdleState());
             }
@@ -69,7 +77,7 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
         /// </summary>
         internal void LoadScript()
         {
-            if (BatterySimulationState.NoConfiguration != m_state && !IsIdle())
+            if (IsActive())
             {
                 throw new BatterySimulationStateException(m_state, BatterySimulationState.SimulationWithScript);
             }
@@ -121,7 +129,7 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
         /// </summary>
         internal bool Stop()
         {
-            if (!IsRunning() && BatterySimulationState.Paused != m_state)
+            if (!IsActive())
             {
                 return false;
             }
