@@ -162,6 +162,8 @@ namespace SelvaTroAPI.Tests
 
                 simulation.StartSimulation();
                 Assert.True(simulation.ScriptIsRunning);
+                ActualBatteryValues heard = null;
+                simulation.OnSimulationStateChanged += state => simulation.GetBatteryActualValues(out heard);
                 for (int i = 0; i < 40 && simulation.IsSimulationActiv(); i++)
                 {
                     Thread.Sleep(50);
@@ -173,6 +175,8 @@ namespace SelvaTroAPI.Tests
                 Assert.True(simulation.ReadyToRun);
                 simulation.GetBatteryActualValues(out ActualBatteryValues values);
                 Assert.InRange(values.StateOfCharge, 0.499, 0.5);
+                Assert.Equal(0.0, heard.ActualCurrent);
+                Assert.Equal(ActualBatteryValues.BatteryChargingState.Idle, heard.ChargingState);
                 Assert.Equal(new[] { State.SimulationWithoutScript, State.SimulationWithScript, State.Running, State.SimulationWithScript }, states.ToArray());
             }
             finally

@@ -495,16 +495,22 @@ namespace CH.Regatron.HPPS.EnergyStorage.BatSimulation
         }
 
         /// <summary>
-        /// After the state machine stopped: ends the steps and the script, tells the listeners and
-        /// switches the output off.
+        /// After the state machine stopped: ends the steps and the script, switches the output off
+        /// and tells the listeners, also when switching off fails.
         /// </summary>
         private void EndRun()
         {
             m_stepTimer.Change(Timeout.Infinite, Timeout.Infinite);
             m_stepWatch.Stop();
             ScriptIsRunning = false;
-            RaiseSimulationStateChanged();
-            m_device.SetPowerOff();
+            try
+            {
+                m_device.SetPowerOff();
+            }
+            finally
+            {
+                RaiseSimulationStateChanged();
+            }
         }
 
         private void SetVoltageReference(double current)
