@@ -262,7 +262,8 @@ namespace SelvaTroAPIDotNet4WPFExample.BatterySimulation
 
         /// <summary>
         /// The timer is stopped in both idle simulation states (loaded, without or with a script)
-        /// and started in every other state.
+        /// and started in every other state. On stopping, the values are updated once more, so a
+        /// run that ends by itself (cut-off or a script's stop) shows its last values.
         /// </summary>
         private void SimulationStateChangedDelegate(StateMachine.BatterySimulationState simulationState)
         {
@@ -270,6 +271,7 @@ namespace SelvaTroAPIDotNet4WPFExample.BatterySimulation
             {
                 //stop value update timer
                 _valueUpdateTimer.Stop();
+                ValueUpdateTimerOnElapsed(this, null);
             }
             else
             {
@@ -278,7 +280,7 @@ namespace SelvaTroAPIDotNet4WPFExample.BatterySimulation
             }
 
             SimulationState = simulationState.ToString();
-            OnPropertyChanged("ReadyToRun");
+            ReadyToRun = true;
             OnPropertyChanged("IsBatSimAvailable");
         }
 
