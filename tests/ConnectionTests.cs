@@ -41,6 +41,8 @@ namespace SelvaTro.Tests
                 Assert.Equal(0, Broker.ConnectSelvaTro(1, Slot1));
                 Assert.Equal(-32, Broker.ConnectSelvaTro(2, Slot1));
                 Assert.Equal(-31, Broker.ConnectSelvaTro(1, Broker.Device.DEVICE_2));
+                // A refused connect leaves the live connection's device information as it was.
+                Assert.Equal("0410BC345", Broker.GetInstance(Slot1).GetDeviceInfo().GetSerialNumber());
                 Assert.Equal(0, Broker.DisConnectSelvaTro(Slot1));
 
                 Stub.SetFirmware(4, 14, 0);

@@ -301,9 +301,6 @@ namespace SelvaTro
                 isConnected = false;
 
    
-                // Replaces the DeviceInfo so nothing from a previous connection carries over.
-                GetNewDeviceInfo();
-
                 Device deviceDummy = Device.DEVICE_1;
                 // This runs before DLL init; this slot's own port is normally 0 at this point, so
                 // it does not conflict with itself unless comPort is 0.
@@ -328,6 +325,9 @@ namespace SelvaTro
                     }
                     return -32;
                 }
+
+                // Replaces the DeviceInfo so nothing from a previous connection carries over.
+                GetNewDeviceInfo();
 
                 // Init Sydebex dll
                 err = GetSydebexDllHelper().Init();
@@ -357,8 +357,8 @@ namespace SelvaTro
                             m_pLogger.InfoFormat("++ConnectSelvaTro: Port {0} not found"
                                                      , comPort);
                         }
-                        // Returns without DisConnectSelvaTro even though the DLL was already
-                        // initialised.
+                        // The DLL was already initialised, so it is closed before returning.
+                        DisConnectSelvaTro();
                         return -35; 
                     }
                     else if (0 == err && comPort == searchTimeout)
