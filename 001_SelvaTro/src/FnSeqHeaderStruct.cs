@@ -566,6 +566,10 @@ namespace SelvaTro
                     return iRetVal;
                 }
             }
+            else
+            {
+                return iRetVal;
+            }
 
             do
             {
@@ -614,7 +618,6 @@ namespace SelvaTro
                     {
                         Thread.Sleep(100);
                         iRetVal = m_broker.GetFunctionWrapper().TC4GetFnSeqActionResult(ref res);
-                        uiCount--;
                         if (-6 == res)
                         {
                             bEndOfFile = true;
@@ -623,6 +626,7 @@ namespace SelvaTro
                         if (0 != iRetVal || 0 != res)
                         {
                             iRetVal = -1;
+                            uiCount--;
                         }
                     } while (false == bEndOfFile && 0 != iRetVal && uiCount > 0);
                 }
