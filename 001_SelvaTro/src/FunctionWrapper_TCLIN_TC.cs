@@ -509,7 +509,7 @@ namespace SelvaTro
         }
 
         /// <summary>
-        /// On a linked system nothing is written to the device; the current total plus value is
+        /// On a linked system nothing is written to the device; the current total minus value is
         /// stored as the offset that GetOutputEnergy subtracts.
         /// </summary>
         public int SetOutputEnergy(double value)
@@ -532,7 +532,7 @@ namespace SelvaTro
                 {
                     // For example a total of 1000 Ws and value 0 store 1000, so a later total of
                     // 1500 reads back as 500.
-                    m_OutputEnergyAtStart_Ws = TCLINOutputEnergy_Ws + value;
+                    m_OutputEnergyAtStart_Ws = TCLINOutputEnergy_Ws - value;
                 }
             }
             return l_ret;
@@ -588,7 +588,7 @@ namespace SelvaTro
                 {
                     // For example an MPP total of 2000 Ws and value 0 store 2000, so a later total
                     // of 2600 reads back as 600.
-                    m_MPPEnergyAtStart_Ws = TCLINMPPEnergy_Ws + value;
+                    m_MPPEnergyAtStart_Ws = TCLINMPPEnergy_Ws - value;
                 }
             }
             return l_ret;
