@@ -72,8 +72,10 @@ namespace SelvaTro
                 @string_cursor_pointer = (sbyte*)Module1.malloc((ulong)(64));
                 status = S_DllReadVersionLowLevel(ref version, ref build, @string_cursor_pointer);
                 // Copies the native text into a managed string before the buffer is freed.
-                @string = new string(@string_cursor_pointer);
-                status = 0;
+                if (status == 0)
+                {
+                    @string = new string(@string_cursor_pointer);
+                }
             }
             catch (Exception ex)
             {
@@ -118,7 +120,7 @@ namespace SelvaTro
                         if (lastCode2 > 0) state = 12;
                         status3 = TCLINCGetCANErrorFlags(ref lastCode3);
                         if (lastCode3 > 0) state = 0x0C;
-                        status = status1 & status2 & status3;
+                        status = (status1 != 0) ? status1 : ((status2 != 0) ? status2 : status3);
                         break;
                     default:
                         status = -1;
@@ -178,6 +180,7 @@ namespace SelvaTro
                 // Next call. The order matters because the native side walks the history
                 // sequentially.
                 status = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(rawsizedArrayPointer, ref NumberOfEntrys);
+                if (status != 0) return status;
                 errorHistoryEntrys[0] = (ErrorHistoryEntry)Marshal.PtrToStructure(rawsizedArrayPointer, typeof(ErrorHistoryEntry));
 
                 for (i = 1; i < arrayLength; i++)
@@ -187,6 +190,7 @@ namespace SelvaTro
                     // overwriting.
                     Marshal.StructureToPtr(errorHistoryEntrys[i], rawsizedArrayPointer, true);
                     status = S_TC4GetFlashErrorHistoryNextEntryIntPtr(rawsizedArrayPointer, ref NumberOfEntrys);
+                    if (status != 0) return status;
                     errorHistoryEntrys[i] = (ErrorHistoryEntry)Marshal.PtrToStructure(rawsizedArrayPointer, typeof(ErrorHistoryEntry));
                 }
                 status = 0;
@@ -686,12 +690,8 @@ namespace SelvaTro
                 Marshal.StructureToPtr(headerExtension, structPointer2, true);
 
                 status = S_TC4CreateSASIrradianceAndTemperatureLookupIntPtr(structPointer1, headerExtensionVersion, structPointer2, ref lookupError);
-                if (status == 0)
-                {
-                    // 'error' is written only when the native call succeeds. Otherwise the
-                    // caller's value is left as it was.
-                    error = lookupError;
-                }
+                // 'error' gets the native lookup error whatever the call returns.
+                error = lookupError;
             }
             catch (Exception ex)
             {
