@@ -89,10 +89,10 @@ namespace SelvaTro
                 // that fits in it. new string(sbyte*) reads up to the first zero byte.
                 pString = (sbyte*)Module1.malloc(64u);
                 rc = S_DllReadVersionLowLevel(ref version, ref build, pString);
-                @string = new string(pString);
-
-                // always ok
-                rc = 0;
+                if (rc == 0)
+                {
+                    @string = new string(pString);
+                }
             }
             catch (Exception e)
             {
@@ -162,9 +162,9 @@ namespace SelvaTro
                         {
                             state = 12u;
                         }
-                        // The three return codes are combined with bitwise AND. -1 & -1 & -1 gives
-                        // -1, but a single 0 makes the result 0.
-                        rc = rcWarn & rcErr & rcCan;
+                        // The first non-zero of the three return codes is returned, so any failed
+                        // flag read is reported.
+                        rc = (rcWarn != 0) ? rcWarn : ((rcErr != 0) ? rcErr : rcCan);
                         return rc;
                     default:
                         return -1;
@@ -220,6 +220,10 @@ namespace SelvaTro
                 // Get first entry and copy it into errorHistoryEntrys at first position
                 Marshal.StructureToPtr(errorHistoryEntrys[0], rawObject, false);
                 rc = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(rawObject, ref newEntryCounter);
+                if (rc != 0)
+                {
+                    return rc;
+                }
                 errorHistoryEntrys[0] = (ErrorHistoryEntry)Marshal.PtrToStructure(rawObject, typeof(ErrorHistoryEntry));
                 for (i = 1; i < (int)arrayLength; i++)
                 {
@@ -227,6 +231,10 @@ namespace SelvaTro
                     // previous entry are freed before they are overwritten.
                     Marshal.StructureToPtr(errorHistoryEntrys[i], rawObject, true);
                     rc = S_TC4GetFlashErrorHistoryNextEntryIntPtr(rawObject, ref newEntryCounter);
+                    if (rc != 0)
+                    {
+                        return rc;
+                    }
                     errorHistoryEntrys[i] = (ErrorHistoryEntry)Marshal.PtrToStructure(rawObject, typeof(ErrorHistoryEntry));
                 }
 
@@ -699,13 +707,9 @@ namespace SelvaTro
                 fnHeader = Marshal.AllocHGlobal(Marshal.SizeOf(headerExtension));
                 Marshal.StructureToPtr(cellTechnologyParams, technology, true);
                 Marshal.StructureToPtr(headerExtension, fnHeader, true);
-                // The native error goes into a local first. The caller's error is set only when rc
-                // is 0, so on failure it keeps its previous value.
+                // The native error goes into a local first and reaches the caller whatever rc is.
                 rc = S_TC4CreateSASIrradianceAndTemperatureLookupIntPtr(technology, headerExtensionVersion, fnHeader, ref lookupError);
-                if (rc == 0)
-                {
-                    error = lookupError;
-                }
+                error = lookupError;
             }
             catch (Exception e)
             {
