@@ -140,8 +140,8 @@ namespace SelvaTro
                 wrapperStatus = S_DllReadVersionLowLevel(ref version, ref build, s);
                 // The text is copied into a managed string before the buffer is freed. It must be
                 // NUL-terminated within the 64 bytes.
-                @string = new string(s);
-                wrapperStatus = 0;
+                if (wrapperStatus == 0)
+                    @string = new string(s);
 
             }
             catch (Exception e)
@@ -345,22 +345,22 @@ namespace SelvaTro
                 // Every later index uses the "next entry" call, so the array is filled in device
                 // order.
                 wrapperStatus = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(pErrorHistoryEntry, ref nRetGetNumberOfErrorHistoryEntries);
-                errorHistoryEntrys[0] = (ErrorHistoryEntry)Marshal.PtrToStructure(pErrorHistoryEntry, typeof(ErrorHistoryEntry));
+                if (wrapperStatus == 0)
+                    errorHistoryEntrys[0] = (ErrorHistoryEntry)Marshal.PtrToStructure(pErrorHistoryEntry, typeof(ErrorHistoryEntry));
 
                 // get next elements                 
-                for (i = 1; i < iNumErrorEntrys; i++)
+                for (i = 1; wrapperStatus == 0 && i < iNumErrorEntrys; i++)
                 {
                     // Passing true frees any unmanaged data that the previous entry's marshalling
                     // left in the shared buffer before it is overwritten. The first write passes
                     // false because the buffer does not yet hold a marshalled structure.
                     Marshal.StructureToPtr(errorHistoryEntrys[i], pErrorHistoryEntry, true);
                     wrapperStatus = S_TC4GetFlashErrorHistoryNextEntryIntPtr(pErrorHistoryEntry, ref nRetGetNumberOfErrorHistoryEntries);
-                    errorHistoryEntrys[i] = (ErrorHistoryEntry)Marshal.PtrToStructure(pErrorHistoryEntry, typeof(ErrorHistoryEntry));
+                    if (wrapperStatus == 0)
+                        errorHistoryEntrys[i] = (ErrorHistoryEntry)Marshal.PtrToStructure(pErrorHistoryEntry, typeof(ErrorHistoryEntry));
                 }
 
-                // Only the native status of the last read survives the loop. That value is then
-                // replaced by 0 once no exception has occurred.
-                wrapperStatus = 0;
+                // The loop stops at the first failing read, and that native status is returned.
             }
             catch (Exception e)
             {
@@ -1327,12 +1327,8 @@ namespace SelvaTro
                 // The native call reports its count through trys, which this method then passes
                 // out as error.
                 wrapperStatus = S_TC4CreateSASIrradianceAndTemperatureLookupIntPtr(pSasTechnologyParamsEN50530, headerExtensionVersion, pFnSeqHeaderExtension, ref trys);
-                if (wrapperStatus == 0)
-                {
-                    // The error output is written only on success. Otherwise the caller's value
-                    // stays unchanged.
-                    error = trys;
-                }
+                // The error output is written whatever the result.
+                error = trys;
 
             }
 
