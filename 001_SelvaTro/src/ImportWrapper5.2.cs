@@ -92,10 +92,10 @@ namespace SelvaTro
                 // including its terminator has to fit in 64 bytes.
                 wrapperAnsiString = (sbyte*) Marshal.AllocHGlobal(64).ToPointer();
                 result = S_DllReadVersionLowLevel(ref version, ref build, wrapperAnsiString);
-                @string = new string(wrapperAnsiString);
-                // The result is forced to 0 whenever no exception was thrown, so an error code
-                // from the native version call is not passed on.
-                result = 0;
+                // The error code from the native version call is passed on, and the version text
+                // is taken only when that call returns 0.
+                if (result == 0)
+                    @string = new string(wrapperAnsiString);
             }
             catch (Exception Exp)
             {
@@ -166,10 +166,9 @@ namespace SelvaTro
                             state = (uint)DeviceState.DevStateCommanderr;
                         }
 
-                        // The flag results are combined with bitwise AND, not with a check for
-                        // zero, so the returned code depends on the bit patterns of all three
-                        // results together.
-                        internalReturn = warnFlags & errorFlags & cANErrorFlags;
+                        // The first flag result that is not zero is returned, so a failed read is
+                        // not hidden by the others.
+                        internalReturn = warnFlags != 0 ? warnFlags : (errorFlags != 0 ? errorFlags : cANErrorFlags);
                     }
                     else
                     {
@@ -237,6 +236,8 @@ namespace SelvaTro
                 // order must be kept.
                 Marshal.StructureToPtr(errorHistoryEntrys[0], pErrorHistoryBuffer, false);
                 returnValue = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(pErrorHistoryBuffer, ref actualEntryIndex);
+                if (returnValue != (int)ErrorNumber.ErNoError)
+                    return returnValue;
 
                 errorHistoryEntrys[0] = (ErrorHistoryEntry)Marshal.PtrToStructure(pErrorHistoryBuffer, typeof(ErrorHistoryEntry));
 
@@ -246,11 +247,13 @@ namespace SelvaTro
                     // still held in the buffer before it is overwritten.
                     Marshal.StructureToPtr(errorHistoryEntrys[counter], pErrorHistoryBuffer, true);
                     returnValue = S_TC4GetFlashErrorHistoryNextEntryIntPtr(pErrorHistoryBuffer, ref actualEntryIndex);
+                    if (returnValue != (int)ErrorNumber.ErNoError)
+                        return returnValue;
                     errorHistoryEntrys[counter] = (ErrorHistoryEntry)Marshal.PtrToStructure(pErrorHistoryBuffer, typeof(ErrorHistoryEntry));
                 }
 
-                // The final result is always success once the loop ends, so error codes returned
-                // by the single first and next calls are dropped.
+                // Once the loop ends every first and next call has succeeded, so the final result
+                // is success.
                 returnValue = (int)ErrorNumber.ErNoError;
             }
             catch (Exception Exp)
@@ -772,12 +775,8 @@ namespace SelvaTro
                 Marshal.StructureToPtr(headerExtension, pHeaderExtension, true);
 
                 returnValue = S_TC4CreateSASIrradianceAndTemperatureLookupIntPtr(pCellTechnologyParams, headerExtensionVersion ,pHeaderExtension, ref internalError);
-                if (returnValue == (int)ErrorNumber.ErNoError)
-                {
-                    // The driver's detail error reaches the caller only on success; on failure the
-                    // error value passed in stays unchanged.
-                    error = internalError;
-                }
+                // The driver's detail error reaches the caller whatever the result.
+                error = internalError;
             }
             catch (Exception Exp)
             {
