@@ -108,11 +108,12 @@ namespace SelvaTro
                     lpans = (sbyte*)Module1.malloc(64);
 
                     ret = S_DllReadVersionLowLevel(ref version, ref build, lpans);
-                    @string = new string(lpans);
-
-                    // Once the call returns without throwing, 0 is reported regardless of the
-                    // native return code. Only an exception yields -1.
-                    ret = 0;
+                    // The native return code is reported, and the text is taken only when it is 0.
+                    // An exception yields -1.
+                    if (ret == 0)
+                    {
+                        @string = new string(lpans);
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -185,10 +186,9 @@ namespace SelvaTro
                                 state = 12;
                             }
 
-                            // The result is the bitwise AND of the three return codes. If any one
-                            // is 0 the result is 0, and only bits set in all three survive. For
-                            // example, -1 & -1 & -1 = -1 and 0 & -1 & -1 = 0.
-                            ret = retHW & ret010 & retCAN;
+                            // The result is the first nonzero of the three return codes, or 0 when
+                            // all three reads succeeded. For example, 0, -1, 0 gives -1.
+                            ret = retHW != 0 ? retHW : (ret010 != 0 ? ret010 : retCAN);
                             break;
                         }
 
@@ -257,6 +257,10 @@ namespace SelvaTro
                 // released here (fDeleteOld false).
                 Marshal.StructureToPtr(errorHistoryEntrys[0], ipcName, false);
                 ret = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(ipcName, ref err);
+                if (ret != 0)
+                {
+                    return ret;
+                }
                 errorHistoryEntrys[0] = (ErrorHistoryEntry)Marshal.PtrToStructure(ipcName, typeof(ErrorHistoryEntry));
 
                 for (int i = 1; i < length; ++i)
@@ -265,11 +269,14 @@ namespace SelvaTro
                     // marshalled contents are released before being overwritten (fDeleteOld true).
                     Marshal.StructureToPtr(errorHistoryEntrys[i], ipcName, true);
                     ret = S_TC4GetFlashErrorHistoryNextEntryIntPtr(ipcName, ref err);
+                    if (ret != 0)
+                    {
+                        return ret;
+                    }
                     errorHistoryEntrys[i] = (ErrorHistoryEntry)Marshal.PtrToStructure(ipcName, typeof(ErrorHistoryEntry));
                 }
 
-                // Per-entry native return codes are not passed on. Finishing the loop without an
-                // exception always reports 0.
+                // A failing native read returns its code at once, so finishing the loop reports 0.
                 ret = 0;
             }
             catch (Exception ex)
@@ -842,8 +849,7 @@ namespace SelvaTro
 
         /// <summary>
         /// Builds the irradiance and temperature lookup from the technology parameters. The native
-        /// lookup error reaches the caller only when the call returns 0. Otherwise error keeps its
-        /// prior value.
+        /// lookup error reaches the caller whatever the call returns.
         /// </summary>
         public override int TC4CreateSASIrradianceAndTemperatureLookup(ref SASTechnologyParamsEN50530 cellTechnologyParams, uint headerExtensionVersion, ref FnSeqHeaderExtension headerExtension, ref int error)
         {
@@ -868,10 +874,7 @@ namespace SelvaTro
 
                 ret = S_TC4CreateSASIrradianceAndTemperatureLookupIntPtr(ipcNameCellTechnologyParams, headerExtensionVersion, ipcNameHeaderExtension, ref lookupError);
 
-                if (ret == 0)
-                {
-                    error = lookupError;
-                }
+                error = lookupError;
             }
             catch (Exception ex)
             {
