@@ -73,6 +73,8 @@ public abstract partial class ImportWrapper7 : WrapperBase {
             pc = (sbyte*)Module1.malloc(64);
 
             ret = S_DllReadVersionLowLevel(ref version, ref build, pc);
+            if (ret != 0)
+                return ret;
 
             // convert unmanaged to managed memory -> string
             @string = new String(pc);
@@ -142,7 +144,7 @@ public abstract partial class ImportWrapper7 : WrapperBase {
                     {
                         state = (uint)TCLINCState.TCLINC_STATE_ERR;
                     }
-                    ret = ret & ret1 & ret2;
+                    ret = (ret != 0) ? ret : ((ret1 != 0) ? ret1 : ret2);
                     break;
                 // Device types without a case here return -1 and leave the state unchanged.
                 default:
@@ -195,16 +197,19 @@ public abstract partial class ImportWrapper7 : WrapperBase {
             // first entry
             Marshal.StructureToPtr(errorHistoryEntrys[0], errorHistory, false);
             ret = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(errorHistory, ref count);
+            if (ret != 0)
+                return ret;
             errorHistoryEntrys[0] = (ErrorHistoryEntry)Marshal.PtrToStructure(errorHistory, typeof(ErrorHistoryEntry));
             for (iEntrys = 1; iEntrys < maxEntrys; iEntrys++)
             {
                 // next entry
                 Marshal.StructureToPtr(errorHistoryEntrys[iEntrys], errorHistory, true);
                 ret = S_TC4GetFlashErrorHistoryNextEntryIntPtr(errorHistory, ref count);
+                if (ret != 0)
+                    return ret;
                 errorHistoryEntrys[iEntrys] = (ErrorHistoryEntry)Marshal.PtrToStructure(errorHistory, typeof(ErrorHistoryEntry));
             }
-            // Returns 0 once the loop finishes. The result of each native call is overwritten by
-            // the next one.
+            // Returns 0 once the loop finishes. A failing native call returns its result at once.
             ret = 0;
         }
         catch (Exception e)
@@ -640,9 +645,8 @@ public abstract partial class ImportWrapper7 : WrapperBase {
     }
 
     /// <summary>
-    /// The native error is collected in a local and copied to the caller only on success. On
-    /// failure the caller's error keeps its previous value. The marshalled structures are not read
-    /// back.
+    /// The native error is collected in a local and copied to the caller after the native call,
+    /// whatever its status. The marshalled structures are not read back.
     /// </summary>
     public override int TC4CreateSASIrradianceAndTemperatureLookup(ref SASTechnologyParamsEN50530 cellTechnologyParams, uint headerExtensionVersion, ref FnSeqHeaderExtension headerExtension, ref int error) {
         int status = -1;
@@ -659,9 +663,7 @@ public abstract partial class ImportWrapper7 : WrapperBase {
             Marshal.StructureToPtr(headerExtension, pheaderExtension, true);
 
             status = S_TC4CreateSASIrradianceAndTemperatureLookupIntPtr(pCellTechnologyParams, headerExtensionVersion, pheaderExtension, ref err);
-            if (status == 0) {
-                error = err;
-            }
+            error = err;
         }
         catch (Exception e) {
             lastException = e;
