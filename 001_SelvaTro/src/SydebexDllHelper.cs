@@ -50,7 +50,9 @@ namespace SelvaTro
       if (0 == result) {
         result = m_broker.GetFunctionWrapper().DllReadVersion(ref pVersion, ref m_versionRevision, ref m_versionString);
         if (0 != result) {
-          // A failed version read returns at once, leaving the previous init result stored.
+          // A failed version read closes the library, stores the failure and returns at once.
+          m_broker.GetFunctionWrapper().DllClose();
+          m_initResult = -1009;
           return -1009;
         }
       }
