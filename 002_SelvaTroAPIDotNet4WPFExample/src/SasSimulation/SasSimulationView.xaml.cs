@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 
 namespace SelvaTroAPIDotNet4WPFExample.SasSimulation
 {
@@ -27,7 +28,7 @@ namespace SelvaTroAPIDotNet4WPFExample.SasSimulation
                 // The view model fills and watches this combo box directly, so it needs the
                 // control handed over before loading any list.
                 viewModel.CurveEditorComboBox = CurveEditorComboBox;
-                this.IsEnabled = viewModel.IsConnected;
+                this.SetBinding(IsEnabledProperty, new Binding("IsConnected") { Source = viewModel, FallbackValue = false });
             }
         }
     }
