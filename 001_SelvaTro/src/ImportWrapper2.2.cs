@@ -83,8 +83,10 @@ namespace SelvaTro
                 version_string = (sbyte*)Module1.malloc(64);
 
                 ret = S_DllReadVersionLowLevel(ref version, ref build, version_string);
-                @string = new string(version_string);
-                ret = 0;
+                if (ret == 0)
+                {
+                    @string = new string(version_string);
+                }
             }
             catch (Exception ex)
             {
@@ -159,9 +161,9 @@ namespace SelvaTro
                         state = 0xC;
                     }
 
-                    // The three flag-read return codes are combined with a bitwise AND. When all
-                    // three reads return 0, the status is 0.
-                    tc4Status = (uint)(m_WarnFlags & m_ErrorFlags & m_CANErrorFlags);
+                    // The status is the first nonzero of the three flag-read return codes, so it
+                    // is 0 only when all three reads return 0.
+                    tc4Status = (uint)(m_WarnFlags != 0 ? m_WarnFlags : (m_ErrorFlags != 0 ? m_ErrorFlags : m_CANErrorFlags));
 
                 }
                 else
@@ -224,6 +226,10 @@ namespace SelvaTro
                 // and the method returns -1.
                 Marshal.StructureToPtr(errorHistoryEntrys[0], unmanagedArrayPointer, false);
                 result = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(unmanagedArrayPointer, ref abc);
+                if (result != 0)
+                {
+                    return result;
+                }
                 errorHistoryEntrys[0] = (ErrorHistoryEntry)Marshal.PtrToStructure(unmanagedArrayPointer, typeof(ErrorHistoryEntry));
 
                 for (int i = 1; i < size; i++)
@@ -235,6 +241,10 @@ namespace SelvaTro
                     // abc is passed by reference to every call, so its value carries from the
                     // first-entry call through each next-entry call.
                     result = S_TC4GetFlashErrorHistoryNextEntryIntPtr(unmanagedArrayPointer, ref abc);
+                    if (result != 0)
+                    {
+                        return result;
+                    }
                     errorHistoryEntrys[i] = (ErrorHistoryEntry)Marshal.PtrToStructure(unmanagedArrayPointer, typeof(ErrorHistoryEntry));
                 }
                 result = 0;
@@ -839,7 +849,7 @@ namespace SelvaTro
 
         /// <summary>
         /// Both structs are inputs only; neither is copied back after the call. The caller's error
-        /// value is changed only when the native call returns 0.
+        /// value gets the native lookup error whatever the call returns.
         /// </summary>
         public override int TC4CreateSASIrradianceAndTemperatureLookup(ref SASTechnologyParamsEN50530 cellTechnologyParams, uint headerExtensionVersion, ref FnSeqHeaderExtension headerExtension, ref int error)
         {
@@ -859,10 +869,7 @@ namespace SelvaTro
 
                 result = S_TC4CreateSASIrradianceAndTemperatureLookupIntPtr(unmanagedCellTechnologyParamsPointer, headerExtensionVersion, unsafeHeaderExtensionPointer, ref lookupError);
 
-                if (result == 0)
-                {
-                    error = lookupError;
-                }
+                error = lookupError;
             }
             catch (Exception ex)
             {
