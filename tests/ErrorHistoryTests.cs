@@ -43,5 +43,27 @@ namespace SelvaTro.Tests
                 Stub.Reset();
             }
         }
+
+        [Fact]
+        public void EverySlotReadsItsHistoryAndReportsAReadWithoutConnection()
+        {
+            foreach (Broker.Device slot in Broker.GetDeviceList())
+            {
+                WrapperBase wrapper = Broker.GetInstance(slot).GetFunctionWrapper();
+                ErrorHistoryEntry[] entries = new ErrorHistoryEntry[1];
+                try
+                {
+                    Assert.Equal(0, StubSlots.ConnectOnOwnPort(slot));
+                    StubSlots.Raise(slot, 0, 0x0004);
+                    Assert.Equal(0, wrapper.TC4GetErrorHistoryEntrys(entries));
+                    Assert.Equal(4u, entries[0].ErrorNumber);
+                }
+                finally
+                {
+                    StubSlots.DisconnectAndReset(slot);
+                }
+                Assert.True(wrapper.TC4GetErrorHistoryEntrys(entries) < 0, slot + " read without connection");
+            }
+        }
     }
 }
