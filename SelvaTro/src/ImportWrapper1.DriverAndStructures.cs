@@ -161,10 +161,10 @@ namespace SelvaTro
             int status = -1;
             IntPtr rawsizedArrayPointer = IntPtr.Zero;
             int i = 0;
-            int NumberOfEntrys;
+            int entryError;
 
             int arrayLength = errorHistoryEntrys.Length;
-            NumberOfEntrys = 0;
+            entryError = 0;
 
             // One buffer of a single entry's size is reused for every entry instead of allocating
             // a whole array.
@@ -179,7 +179,7 @@ namespace SelvaTro
                 // The first entry is fetched with the First call and every further slot with the
                 // Next call. The order matters because the native side walks the history
                 // sequentially.
-                status = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(rawsizedArrayPointer, ref NumberOfEntrys);
+                status = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(rawsizedArrayPointer, ref entryError);
                 if (status != 0) return status;
                 errorHistoryEntrys[0] = (ErrorHistoryEntry)Marshal.PtrToStructure(rawsizedArrayPointer, typeof(ErrorHistoryEntry));
 
@@ -189,7 +189,7 @@ namespace SelvaTro
                     // previous iteration, so fDeleteOld is true to release its owned fields before
                     // overwriting.
                     Marshal.StructureToPtr(errorHistoryEntrys[i], rawsizedArrayPointer, true);
-                    status = S_TC4GetFlashErrorHistoryNextEntryIntPtr(rawsizedArrayPointer, ref NumberOfEntrys);
+                    status = S_TC4GetFlashErrorHistoryNextEntryIntPtr(rawsizedArrayPointer, ref entryError);
                     if (status != 0) return status;
                     errorHistoryEntrys[i] = (ErrorHistoryEntry)Marshal.PtrToStructure(rawsizedArrayPointer, typeof(ErrorHistoryEntry));
                 }

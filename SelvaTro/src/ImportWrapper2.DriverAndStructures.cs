@@ -117,9 +117,9 @@ namespace SelvaTro
                 ushort WarnFlags = 0;
                 ushort ErrorFlags = 0;
                 ushort CANErrorFlags = 0;
-                int m_WarnFlags = -1;
-                int m_ErrorFlags = -1;
-                int m_CANErrorFlags = -1;
+                int warnFlagsResult = -1;
+                int errorFlagsResult = -1;
+                int canErrorFlagsResult = -1;
 
                 if (this.m_broker.GetDeviceInfo().GetDeviceType() == SelvaTro.DeviceInfo.DeviceType.DevTypeCtr40 || this.m_broker.GetDeviceInfo().GetDeviceType() == SelvaTro.DeviceInfo.DeviceType.DevTypeCtr42)
                 {
@@ -134,7 +134,7 @@ namespace SelvaTro
                     //
                     // Check for warning flags
                     //
-                    m_WarnFlags = this.TCLINCGetWarnFlags(ref WarnFlags);
+                    warnFlagsResult = this.TCLINCGetWarnFlags(ref WarnFlags);
 
                     if (WarnFlags > 0)
                     {
@@ -144,7 +144,7 @@ namespace SelvaTro
                     //
                     // Check for Firmware error flags
                     //
-                    m_ErrorFlags = this.TCLINCGetErrorFlags(ref ErrorFlags);
+                    errorFlagsResult = this.TCLINCGetErrorFlags(ref ErrorFlags);
 
                     if (ErrorFlags > 0)
                     {
@@ -154,7 +154,7 @@ namespace SelvaTro
                     //
                     // Check for CAN error flags
                     //
-                    m_CANErrorFlags = this.TCLINCGetCANErrorFlags(ref CANErrorFlags);
+                    canErrorFlagsResult = this.TCLINCGetCANErrorFlags(ref CANErrorFlags);
 
                     if (CANErrorFlags > 0)
                     {
@@ -163,7 +163,7 @@ namespace SelvaTro
 
                     // The status is the first nonzero of the three flag-read return codes, so it
                     // is 0 only when all three reads return 0.
-                    tc4Status = (uint)(m_WarnFlags != 0 ? m_WarnFlags : (m_ErrorFlags != 0 ? m_ErrorFlags : m_CANErrorFlags));
+                    tc4Status = (uint)(warnFlagsResult != 0 ? warnFlagsResult : (errorFlagsResult != 0 ? errorFlagsResult : canErrorFlagsResult));
 
                 }
                 else
@@ -217,7 +217,7 @@ namespace SelvaTro
             result = -1;
 
             int size = (int)errorHistoryEntrys.Length;
-            int abc = 0;
+            int entryError = 0;
             // One unmanaged buffer the size of a single entry is reused for every entry.
             unmanagedArrayPointer = Marshal.AllocHGlobal(Marshal.SizeOf(new ErrorHistoryEntry()));
             try
@@ -225,7 +225,7 @@ namespace SelvaTro
                 // With an empty array this index throws IndexOutOfRangeException. That is caught
                 // and the method returns -1.
                 Marshal.StructureToPtr(errorHistoryEntrys[0], unmanagedArrayPointer, false);
-                result = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(unmanagedArrayPointer, ref abc);
+                result = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(unmanagedArrayPointer, ref entryError);
                 if (result != 0)
                 {
                     return result;
@@ -238,9 +238,9 @@ namespace SelvaTro
                     // shared buffer before it is overwritten.
                     Marshal.StructureToPtr(errorHistoryEntrys[i], unmanagedArrayPointer, true);
 
-                    // abc is passed by reference to every call, so its value carries from the
-                    // first-entry call through each next-entry call.
-                    result = S_TC4GetFlashErrorHistoryNextEntryIntPtr(unmanagedArrayPointer, ref abc);
+                    // entryError is passed by reference to every call, so its value carries from
+                    // the first-entry call through each next-entry call.
+                    result = S_TC4GetFlashErrorHistoryNextEntryIntPtr(unmanagedArrayPointer, ref entryError);
                     if (result != 0)
                     {
                         return result;

@@ -209,7 +209,7 @@ namespace SelvaTro
             int rc = -1;
 
             ulong arrayLength = (ulong)errorHistoryEntrys.Length;
-            int newEntryCounter = 0;
+            int entryError = 0;
             int i = 0;
 
             // A single unmanaged buffer, sized for one entry, is reused for every entry.
@@ -219,7 +219,7 @@ namespace SelvaTro
             {
                 // Get first entry and copy it into errorHistoryEntrys at first position
                 Marshal.StructureToPtr(errorHistoryEntrys[0], rawObject, false);
-                rc = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(rawObject, ref newEntryCounter);
+                rc = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(rawObject, ref entryError);
                 if (rc != 0)
                 {
                     return rc;
@@ -230,7 +230,7 @@ namespace SelvaTro
                     // fDeleteOld is true from the second entry on, so reference fields left by the
                     // previous entry are freed before they are overwritten.
                     Marshal.StructureToPtr(errorHistoryEntrys[i], rawObject, true);
-                    rc = S_TC4GetFlashErrorHistoryNextEntryIntPtr(rawObject, ref newEntryCounter);
+                    rc = S_TC4GetFlashErrorHistoryNextEntryIntPtr(rawObject, ref entryError);
                     if (rc != 0)
                     {
                         return rc;

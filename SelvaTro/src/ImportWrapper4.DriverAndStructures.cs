@@ -331,7 +331,7 @@ namespace SelvaTro
             // An empty array makes the access to index 0 below throw. The catch turns that into
             // -1.
             int iNumErrorEntrys = errorHistoryEntrys.Length;
-            int nRetGetNumberOfErrorHistoryEntries = 0;
+            int entryError = 0;
             System.Exception internExc = null;
 
             // One unmanaged buffer the size of one entry is reused for every entry in the array.
@@ -344,7 +344,7 @@ namespace SelvaTro
                 // The first entry must come from the "first entry" call, which starts the read.
                 // Every later index uses the "next entry" call, so the array is filled in device
                 // order.
-                wrapperStatus = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(pErrorHistoryEntry, ref nRetGetNumberOfErrorHistoryEntries);
+                wrapperStatus = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(pErrorHistoryEntry, ref entryError);
                 if (wrapperStatus == 0)
                     errorHistoryEntrys[0] = (ErrorHistoryEntry)Marshal.PtrToStructure(pErrorHistoryEntry, typeof(ErrorHistoryEntry));
 
@@ -355,7 +355,7 @@ namespace SelvaTro
                     // left in the shared buffer before it is overwritten. The first write passes
                     // false because the buffer does not yet hold a marshalled structure.
                     Marshal.StructureToPtr(errorHistoryEntrys[i], pErrorHistoryEntry, true);
-                    wrapperStatus = S_TC4GetFlashErrorHistoryNextEntryIntPtr(pErrorHistoryEntry, ref nRetGetNumberOfErrorHistoryEntries);
+                    wrapperStatus = S_TC4GetFlashErrorHistoryNextEntryIntPtr(pErrorHistoryEntry, ref entryError);
                     if (wrapperStatus == 0)
                         errorHistoryEntrys[i] = (ErrorHistoryEntry)Marshal.PtrToStructure(pErrorHistoryEntry, typeof(ErrorHistoryEntry));
                 }
@@ -1312,7 +1312,7 @@ namespace SelvaTro
         {
             System.IntPtr pSasTechnologyParamsEN50530;
             System.IntPtr pFnSeqHeaderExtension;
-            int trys = 0;
+            int lookupError = 0;
             int wrapperStatus = -1;
             System.Exception internExc = null;
 
@@ -1324,11 +1324,11 @@ namespace SelvaTro
                 Marshal.StructureToPtr(cellTechnologyParams, pSasTechnologyParamsEN50530, true);
                 Marshal.StructureToPtr(headerExtension, pFnSeqHeaderExtension, true);
 
-                // The native call reports its count through trys, which this method then passes
-                // out as error.
-                wrapperStatus = S_TC4CreateSASIrradianceAndTemperatureLookupIntPtr(pSasTechnologyParamsEN50530, headerExtensionVersion, pFnSeqHeaderExtension, ref trys);
+                // The native call reports its lookup error through lookupError, which this method
+                // then passes out as error.
+                wrapperStatus = S_TC4CreateSASIrradianceAndTemperatureLookupIntPtr(pSasTechnologyParamsEN50530, headerExtensionVersion, pFnSeqHeaderExtension, ref lookupError);
                 // The error output is written whatever the result.
-                error = trys;
+                error = lookupError;
 
             }
 

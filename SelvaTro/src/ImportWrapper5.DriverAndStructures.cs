@@ -128,9 +128,9 @@ namespace SelvaTro
                 ushort canErrors = 0;
 
                 int internalReturn = NotInitializedNumber;
-                int warnFlags = NotInitializedNumber;
-                int errorFlags = NotInitializedNumber;
-                int cANErrorFlags = NotInitializedNumber;
+                int warnFlagsResult = NotInitializedNumber;
+                int errorFlagsResult = NotInitializedNumber;
+                int canErrorFlagsResult = NotInitializedNumber;
 
                 // The device type is read from the broker on every comparison, so the branch
                 // depends on device info set up before this call.
@@ -148,19 +148,19 @@ namespace SelvaTro
                         // last non-zero counter wins: CAN errors beat flash errors, and flash
                         // errors beat warnings.
                         state = (uint)DeviceState.DevStateReady;
-                        warnFlags = TCLINCGetWarnFlags(ref flashWarnings);
+                        warnFlagsResult = TCLINCGetWarnFlags(ref flashWarnings);
                         if (flashWarnings > 0)
                         {
                             state = (uint)DeviceState.DevStateWarn;
                         }
 
-                        errorFlags = TCLINCGetErrorFlags(ref flashErrors);
+                        errorFlagsResult = TCLINCGetErrorFlags(ref flashErrors);
                         if (flashErrors > 0)
                         {
                             state = (uint)DeviceState.DevStateError;
                         }
 
-                        cANErrorFlags = TCLINCGetCANErrorFlags(ref canErrors);
+                        canErrorFlagsResult = TCLINCGetCANErrorFlags(ref canErrors);
                         if (canErrors > 0)
                         {
                             state = (uint)DeviceState.DevStateCommanderr;
@@ -168,7 +168,7 @@ namespace SelvaTro
 
                         // The first flag result that is not zero is returned, so a failed read is
                         // not hidden by the others.
-                        internalReturn = warnFlags != 0 ? warnFlags : (errorFlags != 0 ? errorFlags : cANErrorFlags);
+                        internalReturn = warnFlagsResult != 0 ? warnFlagsResult : (errorFlagsResult != 0 ? errorFlagsResult : canErrorFlagsResult);
                     }
                     else
                     {
@@ -223,7 +223,7 @@ namespace SelvaTro
             // The caller's array length sets how many entries are read; an empty array makes the
             // access to index 0 throw, and the catch turns that into NotInitializedNumber.
             int NumberOfEntrys = errorHistoryEntrys.Length;
-            int actualEntryIndex = 0;
+            int entryError = 0;
             
             // One unmanaged buffer the size of a single entry is reused for every read, so only
             // one entry is marshaled at a time.
@@ -235,7 +235,7 @@ namespace SelvaTro
                 // walk in the driver; every later entry comes from the "next entry" call, so this
                 // order must be kept.
                 Marshal.StructureToPtr(errorHistoryEntrys[0], pErrorHistoryBuffer, false);
-                returnValue = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(pErrorHistoryBuffer, ref actualEntryIndex);
+                returnValue = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(pErrorHistoryBuffer, ref entryError);
                 if (returnValue != (int)ErrorNumber.ErNoError)
                     return returnValue;
 
@@ -246,7 +246,7 @@ namespace SelvaTro
                     // Passing true frees any unmanaged memory the structure from the previous pass
                     // still held in the buffer before it is overwritten.
                     Marshal.StructureToPtr(errorHistoryEntrys[counter], pErrorHistoryBuffer, true);
-                    returnValue = S_TC4GetFlashErrorHistoryNextEntryIntPtr(pErrorHistoryBuffer, ref actualEntryIndex);
+                    returnValue = S_TC4GetFlashErrorHistoryNextEntryIntPtr(pErrorHistoryBuffer, ref entryError);
                     if (returnValue != (int)ErrorNumber.ErNoError)
                         return returnValue;
                     errorHistoryEntrys[counter] = (ErrorHistoryEntry)Marshal.PtrToStructure(pErrorHistoryBuffer, typeof(ErrorHistoryEntry));

@@ -188,7 +188,7 @@ public abstract partial class ImportWrapper7 : WrapperBase {
         // The array length sets how many entries are requested. An empty array fails when slot 0
         // is read, inside the try, and the method returns -1.
         int maxEntrys = errorHistoryEntrys.Length;
-        int count = 0;
+        int entryError = 0;
         // A single unmanaged buffer is reused for every entry. It is allocated before the try, so
         // a failed allocation throws to the caller.
         IntPtr errorHistory = Marshal.AllocHGlobal(Marshal.SizeOf(new ErrorHistoryEntry()));
@@ -196,7 +196,7 @@ public abstract partial class ImportWrapper7 : WrapperBase {
         {
             // first entry
             Marshal.StructureToPtr(errorHistoryEntrys[0], errorHistory, false);
-            ret = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(errorHistory, ref count);
+            ret = S_TC4GetFlashErrorHistoryFirstEntryIntPtr(errorHistory, ref entryError);
             if (ret != 0)
                 return ret;
             errorHistoryEntrys[0] = (ErrorHistoryEntry)Marshal.PtrToStructure(errorHistory, typeof(ErrorHistoryEntry));
@@ -204,7 +204,7 @@ public abstract partial class ImportWrapper7 : WrapperBase {
             {
                 // next entry
                 Marshal.StructureToPtr(errorHistoryEntrys[iEntrys], errorHistory, true);
-                ret = S_TC4GetFlashErrorHistoryNextEntryIntPtr(errorHistory, ref count);
+                ret = S_TC4GetFlashErrorHistoryNextEntryIntPtr(errorHistory, ref entryError);
                 if (ret != 0)
                     return ret;
                 errorHistoryEntrys[iEntrys] = (ErrorHistoryEntry)Marshal.PtrToStructure(errorHistory, typeof(ErrorHistoryEntry));
