@@ -69,7 +69,7 @@ namespace SelvaTro
             {
                 // The native call writes a NUL-terminated version string into this 64-byte buffer.
                 // The buffer is released in finally even if the string conversion throws.
-                @string_cursor_pointer = (sbyte*)Module1.malloc((ulong)(64));
+                @string_cursor_pointer = (sbyte*)NativeHeap.malloc((ulong)(64));
                 status = S_DllReadVersionLowLevel(ref version, ref build, @string_cursor_pointer);
                 // Copies the native text into a managed string before the buffer is freed.
                 if (status == 0)
@@ -84,7 +84,7 @@ namespace SelvaTro
             }
             finally
             {
-                Module1.free(@string_cursor_pointer);
+                NativeHeap.free(@string_cursor_pointer);
             }
 
             return status;

@@ -80,7 +80,7 @@ namespace SelvaTro
             sbyte* version_string = null;
             try
             {
-                version_string = (sbyte*)Module1.malloc(64);
+                version_string = (sbyte*)NativeHeap.malloc(64);
 
                 ret = S_DllReadVersionLowLevel(ref version, ref build, version_string);
                 if (ret == 0)
@@ -97,7 +97,7 @@ namespace SelvaTro
             finally
             {
                 // Runs even when the read throws, so the 64-byte buffer is always released.
-                Module1.free((void*)version_string);
+                NativeHeap.free((void*)version_string);
             }
             return ret;
         }

@@ -87,7 +87,7 @@ namespace SelvaTro
             {
                 // The native call gets a 64-byte buffer and must write a NUL-terminated string
                 // that fits in it. new string(sbyte*) reads up to the first zero byte.
-                pString = (sbyte*)Module1.malloc(64u);
+                pString = (sbyte*)NativeHeap.malloc(64u);
                 rc = S_DllReadVersionLowLevel(ref version, ref build, pString);
                 if (rc == 0)
                 {
@@ -102,8 +102,8 @@ namespace SelvaTro
             finally
             {
                 // The buffer must be released with the same allocator that made it
-                // (Module1.malloc/free), not Marshal.FreeHGlobal.
-                Module1.free(pString);
+                // (NativeHeap.malloc/free), not Marshal.FreeHGlobal.
+                NativeHeap.free(pString);
                 pString = null;
             }
 

@@ -135,7 +135,7 @@ namespace SelvaTro
             {
                 // The native call writes the version text into this 64-byte buffer from the native
                 // heap. The buffer is freed in finally even when the call throws.
-                s = (sbyte*)Module1.malloc(64);
+                s = (sbyte*)NativeHeap.malloc(64);
 
                 wrapperStatus = S_DllReadVersionLowLevel(ref version, ref build, s);
                 // The text is copied into a managed string before the buffer is freed. It must be
@@ -153,7 +153,7 @@ namespace SelvaTro
             finally
             {
                 // If malloc threw, s is still null here.
-                Module1.free(s);
+                NativeHeap.free(s);
             }
 
             return wrapperStatus;

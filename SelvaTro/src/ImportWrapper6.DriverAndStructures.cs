@@ -105,7 +105,7 @@ namespace SelvaTro
                 {
                     // The native side writes a null-terminated text of at most 64 bytes here, and
                     // new string(sbyte*) reads up to that terminator.
-                    lpans = (sbyte*)Module1.malloc(64);
+                    lpans = (sbyte*)NativeHeap.malloc(64);
 
                     ret = S_DllReadVersionLowLevel(ref version, ref build, lpans);
                     // The native return code is reported, and the text is taken only when it is 0.
@@ -123,7 +123,7 @@ namespace SelvaTro
                 }
                 finally
                 {
-                    Module1.free(lpans);
+                    NativeHeap.free(lpans);
                 }
                 return ret;
             }

@@ -70,7 +70,7 @@ public abstract partial class ImportWrapper7 : WrapperBase {
         Exception lastException = null;
         try {
             // alloc unmanaged memory
-            pc = (sbyte*)Module1.malloc(64);
+            pc = (sbyte*)NativeHeap.malloc(64);
 
             ret = S_DllReadVersionLowLevel(ref version, ref build, pc);
             if (ret != 0)
@@ -88,7 +88,7 @@ public abstract partial class ImportWrapper7 : WrapperBase {
         }
         finally {
             // free unmanaged memory
-            Module1.free(pc);
+            NativeHeap.free(pc);
         }
 
         return ret;

@@ -59,7 +59,7 @@ namespace msclr.interop
     }
 
     /// <summary>
-    /// Owns a native sbyte buffer. The buffer is released through Module1.ec on both the disposing
+    /// Owns a native sbyte buffer. The buffer is released through NativeHeap.free on both the disposing
     /// path and the finalizing path.
     /// </summary>
     internal unsafe class UnmanagedBuffer : context_node_base, IDisposable
@@ -73,7 +73,7 @@ namespace msclr.interop
 
         private void FreeBuffer()
         {
-            Module1.ec(_ptr);
+            NativeHeap.free(_ptr);
         }
 
         [HandleProcessCorruptedStateExceptions]

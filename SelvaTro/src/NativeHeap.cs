@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 /// Native heap helpers for the unmanaged buffers of the wrappers (SelvaTro) and of the marshalling
 /// helpers (msclr.interop); it sits in the global namespace so that both see it.
 /// </summary>
-internal static unsafe class Module1
+internal static unsafe class NativeHeap
 {
     public static void* malloc(ulong size)
     {
@@ -15,11 +15,5 @@ internal static unsafe class Module1
     public static void free(void* ptr)
     {
         Marshal.FreeHGlobal((IntPtr)ptr);
-    }
-
-    // Frees a buffer that a marshalling helper owns.
-    public static void ec(sbyte* ptr)
-    {
-        free(ptr);
     }
 }
