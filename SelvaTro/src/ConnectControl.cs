@@ -120,7 +120,7 @@ namespace SelvaTro
 
             rt = m_broker.GetSydebexDllHelper().Init();
 
-            //2013-06-25 FR 9-28 after 33AD have changed the communication mechanism.
+            //After 33AD have changed the communication mechanism.
             //We needs to set the timeouts firstly.
             uint txTiemout =10;
             uint rxTiemout =10;

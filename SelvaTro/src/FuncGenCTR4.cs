@@ -1212,9 +1212,9 @@ namespace SelvaTro
                     {
                         keepInLoop = false;
                         // On timeout the method still returns the last query status (0), so
-                        // callers must test actionResult as well as the return value; -100 is the
-                        // value that reports the timeout.
-                        actionResult = (T_FnSeqActionResult)(-100);
+                        // callers must test actionResult as well as the return value;
+                        // FNSEQ_ACTION_TIMEOUT reports the timeout.
+                        actionResult = T_FnSeqActionResult.FNSEQ_ACTION_TIMEOUT;
                     }
                 }
             }

@@ -21,7 +21,7 @@ namespace SelvaTro
     // Constructor link Dll to a particular device (tciononline)
     public SydebexDllHelper (Broker broker)
     {
-      m_broker = (Broker)broker;
+      m_broker = broker;
     }
     /// <summary>
     /// Hidden so every instance has a broker to call through.
@@ -59,8 +59,8 @@ namespace SelvaTro
       if (0 == result) {
         // The packed version keeps the main number in the high 16 bits and the sub number in the
         // low 16 bits, so 0x30057 splits into main 3 and sub 0x57 (87).
-        m_versionMain = (UInt32)pVersion / 65536;
-        m_versionSub = (UInt32)pVersion % 65536;
+        m_versionMain = pVersion / 65536;
+        m_versionSub = pVersion % 65536;
         versionString = "SelvaTro API x64; Ixmeto AG, Switzerland\0";
         //check protocol
         if ((0 != String.Compare (versionString, m_versionString)) || (pVersion != 0x30057)) // version 3 is expected
@@ -83,7 +83,7 @@ namespace SelvaTro
     {
       Int32 result = -1;
 
-      result = (Int32)m_broker.GetFunctionWrapper().DllClose();
+      result = m_broker.GetFunctionWrapper().DllClose();
       return result;
     }
     // ———————————————————————————————————————————————————
